@@ -11,9 +11,6 @@ namespace TeslaMap8._1
 {
     public partial class Form1 : Form
     {
-        private Label lblOptimumTopLoadCapacitance;
-        private Label lblSecondaryCoilWireWeight;
-
         void OptimumTopLoadCapacitance()
         {
             //Don't calculate if any of the required variables are empty
