@@ -6,7 +6,7 @@ namespace TeslaMap8._1
 {
     public partial class Form1 : Form
     {
-        readonly int intMMCMaxCaps = 500; //maximum no of columns in the mmc calc.
+        int intMMCMaxCaps = 500; //maximum no of columns in the mmc calc.
 
         /// <summary>
         /// These fields start as empty strings rather than null, so they can be concatenated or

@@ -161,6 +161,356 @@ namespace TeslaMap8._1
             CalculatePlateCapacitance();
         }
 
+        void txtNstInputVoltage_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtNstInputVoltage text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblNstInputVoltage = NumberValidation(txtNstInputVoltage.Text, "txtNstInputVoltage", 999999999, 0, false);
+
+            //Once done, it calls the PFC method.
+            PFC();
+        }
+
+        void txtNstInputFrequency_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtNstInputFrequency text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblNstInputFrequency = NumberValidation(txtNstInputFrequency.Text, "txtNstInputFrequency", 999999999, 0, false);
+
+            //Once done, it calls the PFC and OptCap methods.
+            PFC();
+            OptCap();
+        }
+
+        void txtNstOutputVoltage_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtNstOutputVoltage text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblNstOutputVoltage = NumberValidation(txtNstOutputVoltage.Text, "txtNstOutputVoltage", 999999999, 0, false);
+
+            //Once done, it calls the NST, PFC and OptCap methods.
+            NST();
+            PFC();
+            OptCap();
+        }
+
+        void txtNstOutputCurrent_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtNstOutputCurrent text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblNstOutputCurrent = NumberValidation(txtNstOutputCurrent.Text, "txtNstOutputCurrent", 999999999, 0, false);
+
+            //Once done, it calls the NST, PFC and OptCap methods.
+            NST();
+            PFC();
+            OptCap();
+        }
+
+        void txtPrimaryCapacitance_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtPrimaryCapacitance text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblPrimaryCapacitance = NumberValidation(txtPrimaryCapacitance.Text, "txtPrimaryCapacitance", 999999999, 0, false);
+
+            //Once done, it calls the NeededPrimaryInductance method.
+            NeededPrimaryInductance();
+        }
+
+        void txtPrimaryCoilWireDiameter_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtPrimaryCoilWireDiameter text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblPrimaryCoilWireDiameter = NumberValidation(txtPrimaryCoilWireDiameter.Text, "txtPrimaryCoilWireDiameter", 999999999, 0, true);
+
+            //Once done, it calls the PrimaryCoilParameters method.
+            PrimaryCoilParameters();
+        }
+
+        void txtPrimaryCoilWireSpacing_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtPrimaryCoilWireSpacing text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblPrimaryCoilWireSpacing = NumberValidation(txtPrimaryCoilWireSpacing.Text, "txtPrimaryCoilWireSpacing", 999999999, 0, true);
+
+            //Once done, it calls the PrimaryCoilParameters method.
+            PrimaryCoilParameters();
+        }
+
+        void txtPrimaryCoilHoleDiameter_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtPrimaryCoilHoleDiameter text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblPrimaryCoilHoleDiameter = NumberValidation(txtPrimaryCoilHoleDiameter.Text, "txtPrimaryCoilHoleDiameter", 999999999, 0, true);
+
+            //Once done, it calls the PrimaryCoilParameters method.
+            PrimaryCoilParameters();
+        }
+
+        void txtPrimaryCoilInclineAngle_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtPrimaryCoilInclineAngle text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblPrimaryCoilInclineAngle = NumberValidation(txtPrimaryCoilInclineAngle.Text, "txtPrimaryCoilInclineAngle", 45, -1, false);
+
+            //Once done, it calls the PrimaryCoilParameters method.
+            PrimaryCoilParameters();
+        }
+
+        void txtSecondaryWireAwg_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtSecondaryWireAwg text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblSecondaryWireAwg = NumberValidation(txtSecondaryWireAwg.Text, "txtSecondaryWireAwg", 40, 1, false);
+
+            //Once done, it calls the SecondaryCoilWireDiameter method.
+            SecondaryCoilWireDiameter();
+        }
+
+        void txtSecondaryCoilWindingHeight_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtSecondaryCoilWindingHeight text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblSecondaryCoilWindingHeight = NumberValidation(txtSecondaryCoilWindingHeight.Text, "txtSecondaryCoilWindingHeight", 999999999, 0, true);
+
+            //Once done, it calls the SecondaryCoilCapacitance and SecondaryCoilTurns methods.
+            SecondaryCoilCapacitance();
+            SecondaryCoilTurns();
+        }
+
+        void txtSecondaryCoilFormDiameter_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtSecondaryCoilFormDiameter text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblSecondaryCoilFormDiameter = NumberValidation(txtSecondaryCoilFormDiameter.Text, "txtSecondaryCoilFormDiameter", 12, 1, true);
+
+            //Once done, it calls the SecondaryCoilCapacitance and SecondaryCoilTurns methods.
+            SecondaryCoilCapacitance();
+            SecondaryCoilTurns();
+        }
+
+        void txtToroidRingDiameter1_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtToroidRingDiameter1 text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblToroidRingDiameter1 = NumberValidation(txtToroidRingDiameter1.Text, "txtToroidRingDiameter1", 999999999, 0, true);
+
+            //Once done, it calls the ToroidCapacitance1 method.
+            ToroidCapacitance1();
+        }
+
+        void txtToroidTotalDiameter1_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtToroidTotalDiameter1 text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblToroidTotalDiameter1 = NumberValidation(txtToroidTotalDiameter1.Text, "txtToroidTotalDiameter1", 999999999, 0, true);
+
+            //Once done, it calls the ToroidCapacitance1 method.
+            ToroidCapacitance1();
+        }
+
+        void txtToroidRingDiameter2_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtToroidRingDiameter2 text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblToroidRingDiameter2 = NumberValidation(txtToroidRingDiameter2.Text, "txtToroidRingDiameter2", 999999999, 0, true);
+
+            //Once done, it calls the ToroidCapacitance2 method.
+            ToroidCapacitance2();
+        }
+
+        void txtToroidTotalDiameter2_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtToroidTotalDiameter2 text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblToroidTotalDiameter2 = NumberValidation(txtToroidTotalDiameter2.Text, "txtToroidTotalDiameter2", 999999999, 0, true);
+
+            //Once done, it calls the ToroidCapacitance2 method.
+            ToroidCapacitance2();
+        }
+
+        void txtSphereDiameter_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtSphereDiameter text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblSphereDiameter = NumberValidation(txtSphereDiameter.Text, "txtSphereDiameter", 999999999, 0, true);
+
+            //Once done, it calls the SphereCapacitance method.
+            SphereCapacitance();
+        }
+
+        void txtMMCCapacitance_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtMMCCapacitance text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblMMCCapacitance = NumberValidation(txtMMCCapacitance.Text, "txtMMCCapacitance", 999999999, 0, false);
+
+            //Once done, it calls the CalculateMMCCapacitance method.
+            CalculateMMCCapacitance();
+        }
+
+        void txtMMCDesiredCapacitance_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtMMCDesiredCapacitance text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblMMCDesiredCapacitance = NumberValidation(txtMMCDesiredCapacitance.Text, "txtMMCDesiredCapacitance", 999999999, 0, false);
+
+            //Once done, it calls the CalculateMMCCapacitance method.
+            CalculateMMCCapacitance();
+        }
+
+        void txtMMCVoltage_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtMMCVoltage text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblMMCVoltage = NumberValidation(txtMMCVoltage.Text, "txtMMCVoltage", 999999999, 0, false);
+
+            //Once done, it calls the CalculateMMCVoltage method.
+            CalculateMMCVoltage();
+        }
+
+        void txtMMCMaxCaps_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtMMCMaxCaps text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            intMMCMaxCaps = (int)NumberValidation(txtMMCMaxCaps.Text, "txtMMCMaxCaps", 999999999, 0, false);
+            //An empty box means no limit.
+            if (intMMCMaxCaps == 0)
+            {
+                intMMCMaxCaps = 500;
+            }
+
+            //Once done, it calls the CalculateMMCCapacitance method.
+            CalculateMMCCapacitance();
+        }
+
+        void txtPrimaryCoilWireDiameterCalc_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtPrimaryCoilWireDiameterCalc text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblPrimaryCoilWireDiameterCalc = NumberValidation(txtPrimaryCoilWireDiameterCalc.Text, "txtPrimaryCoilWireDiameterCalc", 999999999, 0, true);
+
+            //Once done, it calls the PrimaryCoilParametersCalc method.
+            PrimaryCoilParametersCalc();
+        }
+
+        void txtPrimaryCoilWireSpacingCalc_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtPrimaryCoilWireSpacingCalc text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblPrimaryCoilWireSpacingCalc = NumberValidation(txtPrimaryCoilWireSpacingCalc.Text, "txtPrimaryCoilWireSpacingCalc", 999999999, 0, true);
+
+            //Once done, it calls the PrimaryCoilParametersCalc method.
+            PrimaryCoilParametersCalc();
+        }
+
+        void txtPrimaryCoilHoleDiameterCalc_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtPrimaryCoilHoleDiameterCalc text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblPrimaryCoilHoleDiameterCalc = NumberValidation(txtPrimaryCoilHoleDiameterCalc.Text, "txtPrimaryCoilHoleDiameterCalc", 999999999, 0, true);
+
+            //Once done, it calls the PrimaryCoilParametersCalc method.
+            PrimaryCoilParametersCalc();
+        }
+
+        void txtPrimaryCoilWireDiameterInclineCalc_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtPrimaryCoilWireDiameterInclineCalc text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblPrimaryCoilWireDiameterIncline = NumberValidation(txtPrimaryCoilWireDiameterInclineCalc.Text, "txtPrimaryCoilWireDiameterInclineCalc", 999999999, 0, true);
+
+            //Once done, it calls the PrimaryCoilInclineCalc method.
+            PrimaryCoilInclineCalc();
+        }
+
+        void txtPrimaryCoilWireSpacingInclineCalc_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtPrimaryCoilWireSpacingInclineCalc text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblPrimaryCoilWireSpacingIncline = NumberValidation(txtPrimaryCoilWireSpacingInclineCalc.Text, "txtPrimaryCoilWireSpacingInclineCalc", 999999999, 0, true);
+
+            //Once done, it calls the PrimaryCoilInclineCalc method.
+            PrimaryCoilInclineCalc();
+        }
+
+        void txtPrimaryCoilHoleDiameterInclineCalc_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtPrimaryCoilHoleDiameterInclineCalc text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblPrimaryCoilHoleDiameterIncline = NumberValidation(txtPrimaryCoilHoleDiameterInclineCalc.Text, "txtPrimaryCoilHoleDiameterInclineCalc", 999999999, 0, true);
+
+            //Once done, it calls the PrimaryCoilInclineCalc method.
+            PrimaryCoilInclineCalc();
+        }
+
+        void txtDesiredInductanceIncline_TextChanged(object sender, EventArgs e)
+        {
+            //Tries to interpret data sent by the txtDesiredInductanceIncline text box as a double, and in
+            //case of an error sends a variable name, a higher limit and a lower limit value.
+            dblDesiredInductanceIncline = NumberValidation(txtDesiredInductanceIncline.Text, "txtDesiredInductanceIncline", 10000, 0, false);
+
+            //Once done, it calls the PrimaryCoilInclineCalc method.
+            PrimaryCoilInclineCalc();
+        }
+
+        /// <summary>
+        /// Reads the number typed into a text box. An empty box, or a box of the evaluation
+        /// edition that reads "Disabled", gives 0. Text that is not a number gives 0, marks the
+        /// box red and is logged. A number outside the limits is still returned, and marks the
+        /// box yellow as a warning. Lengths typed in centimeters are returned in inches, the unit
+        /// every calculation works in, before the limits (in inches) are checked.
+        /// </summary>
+        public double NumberValidation(string strInput, string strControlName, double dblHighLimit, double dblLowLimit, bool bolMeasurement)
+        {
+            double dblInput;
+
+            if (strInput == "Disabled")
+            {
+                return 0;
+            }
+
+            Control conInput = Controls.Find(strControlName, true)[0];
+            if (strInput.Length == 0)
+            {
+                conInput.BackColor = System.Drawing.SystemColors.Window;
+                return 0;
+            }
+
+            // Parses with the current culture, like ConvertMetricStandardProduct, so the "N3"
+            // text it writes back is read again.
+            if (!double.TryParse(strInput, out dblInput))
+            {
+                conInput.BackColor = System.Drawing.Color.Red;
+                Variables.strMessageLog += "\r\nInvalid number in " + strControlName + ": " + strInput;
+                return 0;
+            }
+
+            if (bolMeasurement && Variables.bolMetric)
+            {
+                //Convert centimeters to inches.
+                dblInput *= 0.393700787;
+            }
+
+            if (dblInput > dblHighLimit || dblInput < dblLowLimit)
+            {
+                conInput.BackColor = System.Drawing.Color.Yellow;
+            }
+            else
+            {
+                conInput.BackColor = System.Drawing.SystemColors.Window;
+            }
+            return dblInput;
+        }
+
+        /// <summary>
+        /// Writes a value with one decimal place and group separators, a space and its unit into
+        /// the label, for example "82.9 uF".
+        /// </summary>
+        public void FormatOutputLabel(double dblValue, Label lblOutput, string strUnit)
+        {
+            lblOutput.Text = dblValue.ToString("N1") + " " + strUnit;
+        }
+
         /// <summary>
         /// Power factor correction capacitance C = V·I / (2π·f·Vin²), scaled by 1,000,000 so the
         /// label reads in uF. For example 15000 × 0.03 / (2π × 60 × 120²) = 8.29e-5 F, shown as
