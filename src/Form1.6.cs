@@ -703,5 +703,65 @@ namespace TeslaMap8._1
         {
             PrimaryCoilInclineCalc();
         }
+
+        // Help > Help shows how the designer is used in its help panel
+        private void teslaMapHelpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabContainer1.SelectedTab = tabTeslaCoilDesigner;
+            lblMainHelp.Text = "Click a section heading to open its inputs, then enter its values. Click the ? button beside a result for its meaning.";
+        }
+
+        // Help > Top Load Help shows the top load inputs' help in the designer's help panel
+        private void topLoadHelpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabContainer1.SelectedTab = tabTeslaCoilDesigner;
+            lblMainHelp.Text = ToolTip1.GetToolTip(txtToroidRingDiameter1) + " " + ToolTip1.GetToolTip(txtToroidTotalDiameter1) + " " + ToolTip1.GetToolTip(txtSphereDiameter);
+        }
+
+        // Help > MMC Help selects the MMC tab and opens its help box, unless it is open already
+        private void mMCHelpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabContainer1.SelectedTab = tabMMC;
+            if (txtMMCcalcHelp.Height == 30)
+            {
+                panelMMCcalcHelpPulldown_Click(sender, e);
+            }
+        }
+
+        // Help > Primary Coil Help selects the primary coil tab and opens its help box
+        private void primaryCoilHelpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabContainer1.SelectedTab = tabPrimaryCoil;
+            if (txtPrimaryCoilCalcHelp.Height == 30)
+            {
+                panelPrimaryCoilCalcHelpPulldown_Click(sender, e);
+            }
+        }
+
+        // Help > Primary Incline Help selects the primary coil incline tab and opens its help box
+        private void primaryInclineHelpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tabContainer1.SelectedTab = tabPrimaryCoilIncline;
+            if (txtPrimaryCoilInclineHelp.Height == 30)
+            {
+                panelPrimaryCoilInclineHelpPulldown_Click(sender, e);
+            }
+        }
+
+        // Help > Secondary Winding Height selects the secondary coil tab and opens its help box
+        private void toolStripMenuItem8_Click(object sender, EventArgs e)
+        {
+            tabContainer1.SelectedTab = SecondaryCoil;
+            if (txtSecondaryCoilCalcHelp.Height == 30)
+            {
+                panelSecondaryCoilCalcHelp_Click(sender, e);
+            }
+        }
+
+        // Help > About shows the version
+        private void aboutTeslaMapToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("Version 8.0 - Evaluation", "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
     }
 }
