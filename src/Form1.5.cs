@@ -218,6 +218,7 @@ namespace TeslaMap8._1
                 SecondaryOptimumTopCapCalc[i].Text = String.Empty;
                 SecondaryResonateFCalc[i].Text = String.Empty;
                 SecondaryHeightWidthRatioCalc[i].Text = String.Empty;
+                SecondaryWireResistanceCalc[i].Text = String.Empty;
 
                 SecondaryWindingHeightCalc[i].BackColor = SystemColors.Control;
                 SecondaryWireLengthCalc[i].BackColor = SystemColors.Control;
@@ -227,6 +228,7 @@ namespace TeslaMap8._1
                 SecondaryOptimumTopCapCalc[i].BackColor = SystemColors.Control;
                 SecondaryResonateFCalc[i].BackColor = SystemColors.Control;
                 SecondaryHeightWidthRatioCalc[i].BackColor = SystemColors.Control;
+                SecondaryWireResistanceCalc[i].BackColor = SystemColors.Control;
 
                 //Calculate turns column
                 if (optSecondaryCoil2000TurnsCalc.Checked)
@@ -527,6 +529,12 @@ namespace TeslaMap8._1
                 dblOhmsLawCurrent = 0;
                 return;
             }
+
+            //No two non-zero values to calculate from: clear the labels
+            lblOhmsLawVoltage.Text = string.Empty;
+            lblOhmsLawCurrent.Text = string.Empty;
+            lblOhmsLawResistance.Text = string.Empty;
+            lblOhmsLawPower.Text = string.Empty;
         }
 
         private void Calculate_dVdT()
