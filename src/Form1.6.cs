@@ -708,6 +708,8 @@ namespace TeslaMap8._1
         private void teslaMapHelpToolStripMenuItem_Click(object sender, EventArgs e)
         {
             tabContainer1.SelectedTab = tabTeslaCoilDesigner;
+            // Collapsed inputs leave the help panel its full height.
+            CollapseAll();
             lblMainHelp.Text = "Click a section heading to open its inputs, then enter its values. Click the ? button beside a result for its meaning.";
         }
 
@@ -715,6 +717,8 @@ namespace TeslaMap8._1
         private void topLoadHelpToolStripMenuItem_Click(object sender, EventArgs e)
         {
             tabContainer1.SelectedTab = tabTeslaCoilDesigner;
+            // Collapsed inputs leave the help panel its full height.
+            CollapseAll();
             lblMainHelp.Text = ToolTip1.GetToolTip(txtToroidRingDiameter1) + " " + ToolTip1.GetToolTip(txtToroidTotalDiameter1) + " " + ToolTip1.GetToolTip(txtSphereDiameter);
         }
 
