@@ -722,43 +722,38 @@ namespace TeslaMap8._1
             lblMainHelp.Text = ToolTip1.GetToolTip(txtToroidRingDiameter1) + " " + ToolTip1.GetToolTip(txtToroidTotalDiameter1) + " " + ToolTip1.GetToolTip(txtSphereDiameter);
         }
 
-        // Help > MMC Help selects the MMC tab and opens its help box, unless it is open already
+        // Help > MMC Help selects the MMC tab and opens its help box
         private void mMCHelpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            tabContainer1.SelectedTab = tabMMC;
-            if (txtMMCcalcHelp.Height == 30)
-            {
-                panelMMCcalcHelpPulldown_Click(sender, e);
-            }
+            ShowCalculatorHelp(tabMMC, txtMMCcalcHelp, panelMMCcalcHelpPulldown_Click);
         }
 
         // Help > Primary Coil Help selects the primary coil tab and opens its help box
         private void primaryCoilHelpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            tabContainer1.SelectedTab = tabPrimaryCoil;
-            if (txtPrimaryCoilCalcHelp.Height == 30)
-            {
-                panelPrimaryCoilCalcHelpPulldown_Click(sender, e);
-            }
+            ShowCalculatorHelp(tabPrimaryCoil, txtPrimaryCoilCalcHelp, panelPrimaryCoilCalcHelpPulldown_Click);
         }
 
         // Help > Primary Incline Help selects the primary coil incline tab and opens its help box
         private void primaryInclineHelpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            tabContainer1.SelectedTab = tabPrimaryCoilIncline;
-            if (txtPrimaryCoilInclineHelp.Height == 30)
-            {
-                panelPrimaryCoilInclineHelpPulldown_Click(sender, e);
-            }
+            ShowCalculatorHelp(tabPrimaryCoilIncline, txtPrimaryCoilInclineHelp, panelPrimaryCoilInclineHelpPulldown_Click);
         }
 
         // Help > Secondary Winding Height selects the secondary coil tab and opens its help box
         private void toolStripMenuItem8_Click(object sender, EventArgs e)
         {
-            tabContainer1.SelectedTab = SecondaryCoil;
-            if (txtSecondaryCoilCalcHelp.Height == 30)
+            ShowCalculatorHelp(SecondaryCoil, txtSecondaryCoilCalcHelp, panelSecondaryCoilCalcHelp_Click);
+        }
+
+        // Selects a calculator's tab and opens its help box as a click on its grey help bar does,
+        // unless the box is open already
+        private void ShowCalculatorHelp(TabPage tabCalculator, Control conHelpBox, EventHandler conHelpPulldownClick)
+        {
+            tabContainer1.SelectedTab = tabCalculator;
+            if (conHelpBox.Height == 30)
             {
-                panelSecondaryCoilCalcHelp_Click(sender, e);
+                conHelpPulldownClick(this, EventArgs.Empty);
             }
         }
 

@@ -8,14 +8,6 @@ namespace CoilDesigner.Tests
 {
     public class CalculatorTests
     {
-        static void Transformer(Form form)
-        {
-            Type(form, "txtNstInputVoltage", "120");
-            Type(form, "txtNstInputFrequency", "60");
-            Type(form, "txtNstOutputVoltage", "15");
-            Type(form, "txtNstOutputCurrent", "30");
-        }
-
         static void SecondaryCoil(Form form)
         {
             Type(form, "txtSecondaryWireAwg", "24");

@@ -20,14 +20,6 @@ namespace CoilDesigner.Tests
             Directory.Delete(folder, true);
         }
 
-        static void Transformer(Form form)
-        {
-            Type(form, "txtNstInputVoltage", "120");
-            Type(form, "txtNstInputFrequency", "60");
-            Type(form, "txtNstOutputVoltage", "15");
-            Type(form, "txtNstOutputCurrent", "30");
-        }
-
         [Fact]
         public void NewClearsTheDesign()
         {

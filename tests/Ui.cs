@@ -24,6 +24,15 @@ namespace CoilDesigner.Tests
             return form;
         }
 
+        // The neon sign transformer of 120 V, 60 Hz, 15 kV and 30 mA.
+        public static void Transformer(Form form)
+        {
+            Type(form, "txtNstInputVoltage", "120");
+            Type(form, "txtNstInputFrequency", "60");
+            Type(form, "txtNstOutputVoltage", "15");
+            Type(form, "txtNstOutputCurrent", "30");
+        }
+
         public static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
