@@ -2690,6 +2690,7 @@ namespace TeslaMap8._1
             this.picPrimaryCoilInclineHelpPulldown.Size = new Size(16, 16);
             this.picPrimaryCoilInclineHelpPulldown.TabIndex = 2;
             this.picPrimaryCoilInclineHelpPulldown.TabStop = false;
+            this.picPrimaryCoilInclineHelpPulldown.Click += new EventHandler(this.panelPrimaryCoilInclineHelpPulldown_Click);
             // 
             // panelPrimaryCoilInclineInput
             // 

@@ -51,6 +51,9 @@ namespace CoilDesigner.Tests
                 Click(form, "picSecondaryCoilCalcHelp");
                 Assert.Equal(30, Find<Control>(form, "txtSecondaryCoilCalcHelp").Height);
 
+                Click(form, "picPrimaryCoilInclineHelpPulldown");
+                Assert.Equal(300, Find<Control>(form, "txtPrimaryCoilInclineHelp").Height);
+
                 Click(form, "panelMMCcalcInputPulldown");
                 Assert.Equal(30, Find<Control>(form, "panelMMCcalcInput").Height);
                 Assert.Equal(38, Find<Control>(form, "panelMMCcalcInputPulldown").Top);
