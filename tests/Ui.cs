@@ -77,6 +77,9 @@ namespace CoilDesigner.Tests
         /// </summary>
         public static List<string> Modal(Action action, params string[] fileNames)
         {
+            // Mono's file dialog opens in its last folder or else on the desktop, and refuses every
+            // file name, in a message box of its own that nothing answers, while that folder is missing.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             List<string> messages = new List<string>();
             Queue<string> names = new Queue<string>(fileNames);
             Timer timer = new Timer { Interval = 100 };
