@@ -532,7 +532,7 @@ namespace TeslaMap8._1
             sw.WriteLine("Optimum LTR Cap Joules (with static gap): " + FormatExportOutput(dblOptimumStaticCapJoules.ToString("N1"), string.Empty));
             sw.WriteLine("Optimum LTR Cap Joules (with sync rotary gap): " + FormatExportOutput((dblOptimumSyncJoules).ToString("N1"), string.Empty));
             sw.WriteLine("Primary Capacitance: " + FormatExportOutput(txtPrimaryCapacitance.Text, " nF"));
-            sw.WriteLine("MMC Capacitor Capacitance (individual cap): " + FormatExportOutput(txtMMCCapacitance.Text, " nF"));
+            sw.WriteLine("MMC Capacitor Capacitance (individual cap): " + FormatExportOutput(txtMMCCapacitance.Text, " uF"));
             sw.WriteLine("MMC Capacitor Voltage (individual cap): " + FormatExportOutput(txtMMCVoltage.Text, " kV"));
             sw.WriteLine("");
             sw.WriteLine("----- Primary Coil Parameters -----");

@@ -94,6 +94,7 @@ namespace CoilDesigner.Tests
             using (Form form = NewForm())
             {
                 Transformer(form);
+                Type(form, "txtMMCCapacitance", "0.15");
                 Modal(() => Menu(form, "File", "Export to Text...").PerformClick(), text);
                 Type(form, "txtNstInputFrequency", "<60>");
                 Modal(() => Menu(form, "File", "Export to HTML...").PerformClick(), html);
@@ -104,6 +105,8 @@ namespace CoilDesigner.Tests
                 Assert.Contains("NST Input Voltage: 120 V" + Environment.NewLine, report);
                 Assert.Contains("NST Input Frequency: &lt;60&gt; Hz<br />", page);
                 Assert.Contains("Primary Capacitance: Disabled" + Environment.NewLine, report);
+                Assert.Contains("MMC Capacitor Capacitance (individual cap): 0.15 uF" + Environment.NewLine, report);
+                Assert.Contains("MMC Capacitor Capacitance (individual cap): 0.15 uF<br />", page);
                 Assert.StartsWith("<html>", page);
 
                 var refused = Modal(() => Menu(form, "File", "Export to HTML...").PerformClick(), Path.Combine(folder, "report.htm"));
