@@ -867,9 +867,13 @@ namespace TeslaMap8._1
                 double dblSinglecoilDiameter = dblSingleCoilLength * 2 + dblPrimaryCoilHoleDiameterCalc;
                 double dblPrimaryCoilCoaxialDimension = dblPrimaryCoilWireDiameterCalc + dblSingleCoilLength * Math.Tan(toRadians(dblPrimaryCoilInclineAngleCalc));
                 double dblSingleLayerCircumference = dblSinglecoilDiameter * Math.PI / 12;
-                // The wire length accumulates across rows. Because rows step by 1 or 2 turns, the
-                // sum covers only the turn counts shown in the table.
+                // The wire length accumulates across rows. When rows step by 2 turns, the turn
+                // between this row and the last is added too, so the sum covers every turn.
                 fDblTurnLength = dblSingleLayerCircumference + fDblTurnLength;
+                if (optPrimaryCoilCalc200Turns.Checked)
+                {
+                    fDblTurnLength += ((dblTotalLength_1_6 - dblPrimaryCoilWireDiameterCalc - dblPrimaryCoilWireSpacingCalc) * Math.Cos(toRadians(dblPrimaryCoilInclineAngleCalc)) * 2 + dblPrimaryCoilHoleDiameterCalc) * Math.PI / 12;
+                }
                 double dblSingleLayerRadius = dblPrimaryCoilHoleDiameterCalc / 2 + dblTotalLength_1_6 / 2;
                 double dblL2 = Math.Pow(dblSingleLayerRadius, 2) * Math.Pow(iTurns, 2) / (8 * dblSingleLayerRadius + 11 * dblTotalLength_1_6);
                 double dblL1 = dblPrimaryCoilHoleDiameterCalc / 2 + dblPrimaryCoilWireDiameterCalc / 2;
@@ -878,12 +882,11 @@ namespace TeslaMap8._1
                 double dblRadians = (100 - dblCoaxialAngleRadians * 100) * 0.01;
                 double dblFinalInductance = dblAngleRadians * dblCoaxialAngleRadians + dblL2 * dblRadians;
 
-                // Values of 1000 uH or more are displayed in mH. The variable itself is rescaled,
-                // and the comparisons further down use that rescaled number.
+                // Values of 1000 uH or more are displayed in mH. The variable itself stays in uH,
+                // the unit of the desired inductance that the comparisons further down use.
                 if(dblFinalInductance >= 1000)
                 {
-                    dblFinalInductance = dblFinalInductance / 1000;
-                    FormatOutputLabel(dblFinalInductance, PrimaryInductance[i], "mH");
+                    FormatOutputLabel(dblFinalInductance / 1000, PrimaryInductance[i], "mH");
                 }
                 else
                 {
@@ -1025,8 +1028,7 @@ namespace TeslaMap8._1
 
                     if (dblFinalInductance >= 1000)
                     {
-                        dblFinalInductance = dblFinalInductance / 1000;
-                        FormatOutputLabel(dblFinalInductance, cell, "mH");
+                        FormatOutputLabel(dblFinalInductance / 1000, cell, "mH");
                     }
                     else
                     {
@@ -1189,8 +1191,8 @@ namespace TeslaMap8._1
                 txtToroidRingDiameter1.ForeColor = System.Drawing.Color.Red;
                 txtToroidTotalDiameter1.ForeColor = System.Drawing.Color.Red;
                 Variables.strMessageLog += "\r\nThe toroid ring diameter must be less than half of the total diameter.";
-                // This return comes before TopLoadCapacitance, so the top-load sum is not
-                // refreshed on this path.
+                // The top-load sum is refreshed here too, so the zeroed toroid leaves the total.
+                TopLoadCapacitance();
                 return;
             }
 
@@ -1224,6 +1226,7 @@ namespace TeslaMap8._1
                 txtToroidRingDiameter2.ForeColor = System.Drawing.Color.Red;
                 txtToroidTotalDiameter2.ForeColor = System.Drawing.Color.Red;
                 Variables.strMessageLog += "\r\nThe toroid ring diameter must be less than half of the total diameter.";
+                TopLoadCapacitance();
                 return;
             }
 
@@ -1261,7 +1264,7 @@ namespace TeslaMap8._1
             {
                 double fMirc073 = 2.0586 * Math.Pow(dblToroidTotalDiameter, 0.8365);
                 double fMirc074 = 2.2628 * Math.Pow(dblToroidTotalDiameter, 0.8339);
-                tmpFinalCalc = ((dblToroidRingDiameter - 12) / 12) * (fMirc074 - fMirc073) + fMirc073;
+                tmpFinalCalc = ((dblToroidRingDiameter - 12) / 8) * (fMirc074 - fMirc073) + fMirc073;
             }
             else
             {

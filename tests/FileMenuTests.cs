@@ -47,12 +47,17 @@ namespace CoilDesigner.Tests
                 var messages = Modal(() => Menu(form, "File", "Save As...").PerformClick(), file);
                 Assert.Equal(new[] { "File Saved: The file: " + file + " was saved." }, messages);
                 Assert.Contains("<NstOutputVoltage>15</NstOutputVoltage>", File.ReadAllText(file));
+                // A design with a toroid, as a full edition saves it: ring 16 in, total 48 in.
+                File.WriteAllText(file, File.ReadAllText(file).Replace("<ToroidRingDiameter1>Disabled", "<ToroidRingDiameter1>16").Replace("<ToroidTotalDiameter1>Disabled", "<ToroidTotalDiameter1>48"));
 
                 Menu(form, "File", "New").PerformClick();
                 Modal(() => Menu(form, "File", "Open...").PerformClick(), file);
                 Assert.Equal("15", Text(form, "txtNstOutputVoltage"));
                 Assert.Equal("462.7 W", Text(form, "lblNSTWatts"));
                 Assert.Equal("TeslaMap - design.xml", form.Text);
+                string report = Path.Combine(folder, "report.txt");
+                Modal(() => Menu(form, "File", "Export to Text...").PerformClick(), report);
+                Assert.Contains("Toroid 1 Capacitance: 54.8 pF", File.ReadAllText(report));   // halfway between the 12 and 20 in ring fits
 
                 Menu(form, "Tools", "Metric").PerformClick();
                 Modal(() => Menu(form, "File", "Save").PerformClick());
