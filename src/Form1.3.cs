@@ -135,9 +135,9 @@ namespace TeslaMap8._1
                 try
                 {
                     // The outer try catches anything not caught inside, including a missing
-                    // element: GetElementsByTagName(...)[0] yields null when a tag is absent, so
-                    // reading InnerText throws and lands in the outer catch with the "Incorrect
-                    // file format" message.
+                    // element: every tag is looked up before the form is touched, and a tag that
+                    // is absent throws and lands in the outer catch with the "Incorrect file
+                    // format" message, leaving the loaded design as it was.
                     using (XmlTextReader reader = new XmlTextReader(strFileName))
                     {
                         // DTD processing is ignored and the resolver cleared so that loading never
@@ -179,6 +179,13 @@ namespace TeslaMap8._1
                             Variables.strMessageLog += "\r\ncould not open the .xml file. Error: " + p;
                             strFileName = strOrigionalFileName;
                             return;
+                        }
+                        foreach (string tag in new[] { "MetricStandard", "NstInputVoltage", "NstInputFrequency", "NstOutputVoltage", "NstOutputCurrent", "PrimaryCapacitance", "PrimaryCoilWireDiameter", "PrimaryCoilWireSpacing", "PrimaryCoilHoleDiameter", "PrimaryCoilInclineAngle", "SecondaryWireAwg", "SecondaryCoilWindingHeight", "SecondaryCoilFormDiameter", "ToroidRingDiameter1", "ToroidTotalDiameter1", "ToroidRingDiameter2", "ToroidTotalDiameter2", "SphereDiameter", "MMCCapacitance", "MMCVoltage" })
+                        {
+                            if (xmldoc.GetElementsByTagName(tag).Count == 0)
+                            {
+                                throw new XmlException("The element " + tag + " is missing.");
+                            }
                         }
                         //check to see if it is metric or standard
                         if (xmldoc.GetElementsByTagName("MetricStandard")[0].InnerText == "standard")
