@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using TeslaMap8._1.Properties;
 
@@ -438,17 +436,17 @@ namespace TeslaMap8._1
             // 
             this.fileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[11]
             {
-        (ToolStripItem) this.newToolStripMenuItem,
-        (ToolStripItem) this.toolStripMenuItem4,
-        (ToolStripItem) this.openToolStripMenuItem,
-        (ToolStripItem) this.toolStripMenuItem1,
-        (ToolStripItem) this.saveToolStripMenuItem,
-        (ToolStripItem) this.saveAsToolStripMenuItem,
-        (ToolStripItem) this.toolStripMenuItem2,
-        (ToolStripItem) this.exportToHTMLToolStripMenuItem,
-        (ToolStripItem) this.exportToolStripMenuItem,
-        (ToolStripItem) this.toolStripMenuItem3,
-        (ToolStripItem) this.exitToolStripMenuItem
+        this.newToolStripMenuItem,
+        this.toolStripMenuItem4,
+        this.openToolStripMenuItem,
+        this.toolStripMenuItem1,
+        this.saveToolStripMenuItem,
+        this.saveAsToolStripMenuItem,
+        this.toolStripMenuItem2,
+        this.exportToHTMLToolStripMenuItem,
+        this.exportToolStripMenuItem,
+        this.toolStripMenuItem3,
+        this.exitToolStripMenuItem
             });
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Size = new Size(37, 20);
@@ -534,11 +532,11 @@ namespace TeslaMap8._1
             // 
             this.optionToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[5]
             {
-        (ToolStripItem) this.toolStripMenuItem6,
-        (ToolStripItem) this.standardToolStripMenuItem,
-        (ToolStripItem) this.metricToolStripMenuItem,
-        (ToolStripItem) this.toolStripMenuItem7,
-        (ToolStripItem) this.showToolTipsToolStripMenuItem
+        this.toolStripMenuItem6,
+        this.standardToolStripMenuItem,
+        this.metricToolStripMenuItem,
+        this.toolStripMenuItem7,
+        this.showToolTipsToolStripMenuItem
             });
             this.optionToolStripMenuItem.Name = "optionToolStripMenuItem";
             this.optionToolStripMenuItem.Size = new Size(47, 20);
@@ -583,12 +581,12 @@ namespace TeslaMap8._1
             // 
             this.helpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[6]
             {
-        (ToolStripItem) this.teslaMapHelpToolStripMenuItem,
-        (ToolStripItem) this.mMCHelpToolStripMenuItem,
-        (ToolStripItem) this.primaryCoilHelpToolStripMenuItem,
-        (ToolStripItem) this.topLoadHelpToolStripMenuItem,
-        (ToolStripItem) this.toolStripMenuItem5,
-        (ToolStripItem) this.aboutTeslaMapToolStripMenuItem
+        this.teslaMapHelpToolStripMenuItem,
+        this.mMCHelpToolStripMenuItem,
+        this.primaryCoilHelpToolStripMenuItem,
+        this.topLoadHelpToolStripMenuItem,
+        this.toolStripMenuItem5,
+        this.aboutTeslaMapToolStripMenuItem
             });
             this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
             this.helpToolStripMenuItem.Size = new Size(44, 20);
@@ -637,12 +635,12 @@ namespace TeslaMap8._1
             // 
             // tabContainer1
             // 
-            this.tabContainer1.Controls.Add((Control)this.tabTeslaCoilDesigner);
-            this.tabContainer1.Controls.Add((Control)this.tabMMC);
-            this.tabContainer1.Controls.Add((Control)this.tabPrimaryCoil);
-            this.tabContainer1.Controls.Add((Control)this.tabPrimaryCoilIncline);
-            this.tabContainer1.Controls.Add((Control)this.SecondaryCoil);
-            this.tabContainer1.Controls.Add((Control)this.tabAdditionalCalcs);
+            this.tabContainer1.Controls.Add(this.tabTeslaCoilDesigner);
+            this.tabContainer1.Controls.Add(this.tabMMC);
+            this.tabContainer1.Controls.Add(this.tabPrimaryCoil);
+            this.tabContainer1.Controls.Add(this.tabPrimaryCoilIncline);
+            this.tabContainer1.Controls.Add(this.SecondaryCoil);
+            this.tabContainer1.Controls.Add(this.tabAdditionalCalcs);
             this.tabContainer1.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.tabContainer1.HotTrack = true;
             this.tabContainer1.Location = new Point(7, 32);
@@ -655,18 +653,18 @@ namespace TeslaMap8._1
             // tabTeslaCoilDesigner
             // 
             this.tabTeslaCoilDesigner.BackColor = Color.Transparent;
-            this.tabTeslaCoilDesigner.Controls.Add((Control)this.panelSecondaryCoilInput);
-            this.tabTeslaCoilDesigner.Controls.Add((Control)this.panelNstInput);
-            this.tabTeslaCoilDesigner.Controls.Add((Control)this.panelTopLoadInput);
-            this.tabTeslaCoilDesigner.Controls.Add((Control)this.panelPrimaryCoilInput);
-            this.tabTeslaCoilDesigner.Controls.Add((Control)this.panelPrimaryCapInput);
-            this.tabTeslaCoilDesigner.Controls.Add((Control)this.panelTopLoadInputHeader);
-            this.tabTeslaCoilDesigner.Controls.Add((Control)this.panelSecondaryCoilInputHeader);
-            this.tabTeslaCoilDesigner.Controls.Add((Control)this.panelPrimaryCoilInputHeader);
-            this.tabTeslaCoilDesigner.Controls.Add((Control)this.panelPrimaryCapInputHeader);
-            this.tabTeslaCoilDesigner.Controls.Add((Control)this.panelNstInputHeader);
-            this.tabTeslaCoilDesigner.Controls.Add((Control)this.panelHelp);
-            this.tabTeslaCoilDesigner.Controls.Add((Control)this.panel1);
+            this.tabTeslaCoilDesigner.Controls.Add(this.panelSecondaryCoilInput);
+            this.tabTeslaCoilDesigner.Controls.Add(this.panelNstInput);
+            this.tabTeslaCoilDesigner.Controls.Add(this.panelTopLoadInput);
+            this.tabTeslaCoilDesigner.Controls.Add(this.panelPrimaryCoilInput);
+            this.tabTeslaCoilDesigner.Controls.Add(this.panelPrimaryCapInput);
+            this.tabTeslaCoilDesigner.Controls.Add(this.panelTopLoadInputHeader);
+            this.tabTeslaCoilDesigner.Controls.Add(this.panelSecondaryCoilInputHeader);
+            this.tabTeslaCoilDesigner.Controls.Add(this.panelPrimaryCoilInputHeader);
+            this.tabTeslaCoilDesigner.Controls.Add(this.panelPrimaryCapInputHeader);
+            this.tabTeslaCoilDesigner.Controls.Add(this.panelNstInputHeader);
+            this.tabTeslaCoilDesigner.Controls.Add(this.panelHelp);
+            this.tabTeslaCoilDesigner.Controls.Add(this.panel1);
             this.tabTeslaCoilDesigner.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.tabTeslaCoilDesigner.Location = new Point(4, 22);
             this.tabTeslaCoilDesigner.Name = "tabTeslaCoilDesigner";
@@ -679,14 +677,14 @@ namespace TeslaMap8._1
             // 
             this.panelSecondaryCoilInput.BackColor = SystemColors.Control;
             this.panelSecondaryCoilInput.BorderStyle = BorderStyle.FixedSingle;
-            this.panelSecondaryCoilInput.Controls.Add((Control)this.label22);
-            this.panelSecondaryCoilInput.Controls.Add((Control)this.label21);
-            this.panelSecondaryCoilInput.Controls.Add((Control)this.label20);
-            this.panelSecondaryCoilInput.Controls.Add((Control)this.label19);
-            this.panelSecondaryCoilInput.Controls.Add((Control)this.label18);
-            this.panelSecondaryCoilInput.Controls.Add((Control)this.txtSecondaryCoilFormDiameter);
-            this.panelSecondaryCoilInput.Controls.Add((Control)this.txtSecondaryCoilWindingHeight);
-            this.panelSecondaryCoilInput.Controls.Add((Control)this.txtSecondaryWireAwg);
+            this.panelSecondaryCoilInput.Controls.Add(this.label22);
+            this.panelSecondaryCoilInput.Controls.Add(this.label21);
+            this.panelSecondaryCoilInput.Controls.Add(this.label20);
+            this.panelSecondaryCoilInput.Controls.Add(this.label19);
+            this.panelSecondaryCoilInput.Controls.Add(this.label18);
+            this.panelSecondaryCoilInput.Controls.Add(this.txtSecondaryCoilFormDiameter);
+            this.panelSecondaryCoilInput.Controls.Add(this.txtSecondaryCoilWindingHeight);
+            this.panelSecondaryCoilInput.Controls.Add(this.txtSecondaryWireAwg);
             this.panelSecondaryCoilInput.Location = new Point(8, 270);
             this.panelSecondaryCoilInput.Name = "panelSecondaryCoilInput";
             this.panelSecondaryCoilInput.Size = new Size(236, 15);
@@ -772,18 +770,18 @@ namespace TeslaMap8._1
             // 
             this.panelNstInput.BackColor = SystemColors.ControlLight;
             this.panelNstInput.BorderStyle = BorderStyle.FixedSingle;
-            this.panelNstInput.Controls.Add((Control)this.label7);
-            this.panelNstInput.Controls.Add((Control)this.label6);
-            this.panelNstInput.Controls.Add((Control)this.label5);
-            this.panelNstInput.Controls.Add((Control)this.label4);
-            this.panelNstInput.Controls.Add((Control)this.txtNstOutputCurrent);
-            this.panelNstInput.Controls.Add((Control)this.txtNstOutputVoltage);
-            this.panelNstInput.Controls.Add((Control)this.label3);
-            this.panelNstInput.Controls.Add((Control)this.label1);
-            this.panelNstInput.Controls.Add((Control)this.txtNstInputVoltage);
-            this.panelNstInput.Controls.Add((Control)this.txtNstInputFrequency);
-            this.panelNstInput.Controls.Add((Control)this.label2);
-            this.panelNstInput.Controls.Add((Control)this.lblNSTInputVoltage);
+            this.panelNstInput.Controls.Add(this.label7);
+            this.panelNstInput.Controls.Add(this.label6);
+            this.panelNstInput.Controls.Add(this.label5);
+            this.panelNstInput.Controls.Add(this.label4);
+            this.panelNstInput.Controls.Add(this.txtNstOutputCurrent);
+            this.panelNstInput.Controls.Add(this.txtNstOutputVoltage);
+            this.panelNstInput.Controls.Add(this.label3);
+            this.panelNstInput.Controls.Add(this.label1);
+            this.panelNstInput.Controls.Add(this.txtNstInputVoltage);
+            this.panelNstInput.Controls.Add(this.txtNstInputFrequency);
+            this.panelNstInput.Controls.Add(this.label2);
+            this.panelNstInput.Controls.Add(this.lblNSTInputVoltage);
             this.panelNstInput.Location = new Point(8, 59);
             this.panelNstInput.Margin = new Padding(0, 3, 3, 3);
             this.panelNstInput.Name = "panelNstInput";
@@ -907,21 +905,21 @@ namespace TeslaMap8._1
             // 
             this.panelTopLoadInput.BackColor = SystemColors.Control;
             this.panelTopLoadInput.BorderStyle = BorderStyle.FixedSingle;
-            this.panelTopLoadInput.Controls.Add((Control)this.label32);
-            this.panelTopLoadInput.Controls.Add((Control)this.label31);
-            this.panelTopLoadInput.Controls.Add((Control)this.label30);
-            this.panelTopLoadInput.Controls.Add((Control)this.label29);
-            this.panelTopLoadInput.Controls.Add((Control)this.label28);
-            this.panelTopLoadInput.Controls.Add((Control)this.label27);
-            this.panelTopLoadInput.Controls.Add((Control)this.label26);
-            this.panelTopLoadInput.Controls.Add((Control)this.label25);
-            this.panelTopLoadInput.Controls.Add((Control)this.label24);
-            this.panelTopLoadInput.Controls.Add((Control)this.label23);
-            this.panelTopLoadInput.Controls.Add((Control)this.txtSphereDiameter);
-            this.panelTopLoadInput.Controls.Add((Control)this.txtToroidTotalDiameter2);
-            this.panelTopLoadInput.Controls.Add((Control)this.txtToroidRingDiameter2);
-            this.panelTopLoadInput.Controls.Add((Control)this.txtToroidTotalDiameter1);
-            this.panelTopLoadInput.Controls.Add((Control)this.txtToroidRingDiameter1);
+            this.panelTopLoadInput.Controls.Add(this.label32);
+            this.panelTopLoadInput.Controls.Add(this.label31);
+            this.panelTopLoadInput.Controls.Add(this.label30);
+            this.panelTopLoadInput.Controls.Add(this.label29);
+            this.panelTopLoadInput.Controls.Add(this.label28);
+            this.panelTopLoadInput.Controls.Add(this.label27);
+            this.panelTopLoadInput.Controls.Add(this.label26);
+            this.panelTopLoadInput.Controls.Add(this.label25);
+            this.panelTopLoadInput.Controls.Add(this.label24);
+            this.panelTopLoadInput.Controls.Add(this.label23);
+            this.panelTopLoadInput.Controls.Add(this.txtSphereDiameter);
+            this.panelTopLoadInput.Controls.Add(this.txtToroidTotalDiameter2);
+            this.panelTopLoadInput.Controls.Add(this.txtToroidRingDiameter2);
+            this.panelTopLoadInput.Controls.Add(this.txtToroidTotalDiameter1);
+            this.panelTopLoadInput.Controls.Add(this.txtToroidRingDiameter1);
             this.panelTopLoadInput.Location = new Point(8, 340);
             this.panelTopLoadInput.Name = "panelTopLoadInput";
             this.panelTopLoadInput.Size = new Size(236, 133);
@@ -1082,18 +1080,18 @@ namespace TeslaMap8._1
             // 
             this.panelPrimaryCoilInput.BackColor = SystemColors.Control;
             this.panelPrimaryCoilInput.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPrimaryCoilInput.Controls.Add((Control)this.label17);
-            this.panelPrimaryCoilInput.Controls.Add((Control)this.label16);
-            this.panelPrimaryCoilInput.Controls.Add((Control)this.label15);
-            this.panelPrimaryCoilInput.Controls.Add((Control)this.label14);
-            this.panelPrimaryCoilInput.Controls.Add((Control)this.label13);
-            this.panelPrimaryCoilInput.Controls.Add((Control)this.label12);
-            this.panelPrimaryCoilInput.Controls.Add((Control)this.label11);
-            this.panelPrimaryCoilInput.Controls.Add((Control)this.txtPrimaryCoilInclineAngle);
-            this.panelPrimaryCoilInput.Controls.Add((Control)this.txtPrimaryCoilHoleDiameter);
-            this.panelPrimaryCoilInput.Controls.Add((Control)this.txtPrimaryCoilWireSpacing);
-            this.panelPrimaryCoilInput.Controls.Add((Control)this.txtPrimaryCoilWireDiameter);
-            this.panelPrimaryCoilInput.Controls.Add((Control)this.label10);
+            this.panelPrimaryCoilInput.Controls.Add(this.label17);
+            this.panelPrimaryCoilInput.Controls.Add(this.label16);
+            this.panelPrimaryCoilInput.Controls.Add(this.label15);
+            this.panelPrimaryCoilInput.Controls.Add(this.label14);
+            this.panelPrimaryCoilInput.Controls.Add(this.label13);
+            this.panelPrimaryCoilInput.Controls.Add(this.label12);
+            this.panelPrimaryCoilInput.Controls.Add(this.label11);
+            this.panelPrimaryCoilInput.Controls.Add(this.txtPrimaryCoilInclineAngle);
+            this.panelPrimaryCoilInput.Controls.Add(this.txtPrimaryCoilHoleDiameter);
+            this.panelPrimaryCoilInput.Controls.Add(this.txtPrimaryCoilWireSpacing);
+            this.panelPrimaryCoilInput.Controls.Add(this.txtPrimaryCoilWireDiameter);
+            this.panelPrimaryCoilInput.Controls.Add(this.label10);
             this.panelPrimaryCoilInput.Location = new Point(8, 200);
             this.panelPrimaryCoilInput.Margin = new Padding(0);
             this.panelPrimaryCoilInput.Name = "panelPrimaryCoilInput";
@@ -1225,9 +1223,9 @@ namespace TeslaMap8._1
             // 
             this.panelPrimaryCapInput.BackColor = SystemColors.Control;
             this.panelPrimaryCapInput.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPrimaryCapInput.Controls.Add((Control)this.label9);
-            this.panelPrimaryCapInput.Controls.Add((Control)this.label8);
-            this.panelPrimaryCapInput.Controls.Add((Control)this.txtPrimaryCapacitance);
+            this.panelPrimaryCapInput.Controls.Add(this.label9);
+            this.panelPrimaryCapInput.Controls.Add(this.label8);
+            this.panelPrimaryCapInput.Controls.Add(this.txtPrimaryCapacitance);
             this.panelPrimaryCapInput.Location = new Point(8, 130);
             this.panelPrimaryCapInput.Name = "panelPrimaryCapInput";
             this.panelPrimaryCapInput.Size = new Size(236, 29);
@@ -1269,8 +1267,8 @@ namespace TeslaMap8._1
             this.panelTopLoadInputHeader.BackColor = SystemColors.Control;
             this.panelTopLoadInputHeader.BackgroundImage = (Image)Resources.gradient52_1;
             this.panelTopLoadInputHeader.BorderStyle = BorderStyle.FixedSingle;
-            this.panelTopLoadInputHeader.Controls.Add((Control)this.picTopLoadInputHeader);
-            this.panelTopLoadInputHeader.Controls.Add((Control)this.lblTopLoadInputHeader);
+            this.panelTopLoadInputHeader.Controls.Add(this.picTopLoadInputHeader);
+            this.panelTopLoadInputHeader.Controls.Add(this.lblTopLoadInputHeader);
             this.panelTopLoadInputHeader.Location = new Point(8, 288);
             this.panelTopLoadInputHeader.Margin = new Padding(0);
             this.panelTopLoadInputHeader.Name = "panelTopLoadInputHeader";
@@ -1307,8 +1305,8 @@ namespace TeslaMap8._1
             this.panelSecondaryCoilInputHeader.BackColor = SystemColors.Control;
             this.panelSecondaryCoilInputHeader.BackgroundImage = (Image)Resources.gradient52_1;
             this.panelSecondaryCoilInputHeader.BorderStyle = BorderStyle.FixedSingle;
-            this.panelSecondaryCoilInputHeader.Controls.Add((Control)this.picSecondaryCoilInputHeader);
-            this.panelSecondaryCoilInputHeader.Controls.Add((Control)this.lblSecondaryCoilInputHeader);
+            this.panelSecondaryCoilInputHeader.Controls.Add(this.picSecondaryCoilInputHeader);
+            this.panelSecondaryCoilInputHeader.Controls.Add(this.lblSecondaryCoilInputHeader);
             this.panelSecondaryCoilInputHeader.Location = new Point(8, 218);
             this.panelSecondaryCoilInputHeader.Margin = new Padding(0);
             this.panelSecondaryCoilInputHeader.Name = "panelSecondaryCoilInputHeader";
@@ -1345,8 +1343,8 @@ namespace TeslaMap8._1
             this.panelPrimaryCoilInputHeader.BackColor = SystemColors.Control;
             this.panelPrimaryCoilInputHeader.BackgroundImage = (Image)Resources.gradient52_1;
             this.panelPrimaryCoilInputHeader.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPrimaryCoilInputHeader.Controls.Add((Control)this.picPrimaryCoilInputHeader);
-            this.panelPrimaryCoilInputHeader.Controls.Add((Control)this.lblPrimaryCoilInputHeader);
+            this.panelPrimaryCoilInputHeader.Controls.Add(this.picPrimaryCoilInputHeader);
+            this.panelPrimaryCoilInputHeader.Controls.Add(this.lblPrimaryCoilInputHeader);
             this.panelPrimaryCoilInputHeader.Location = new Point(8, 148);
             this.panelPrimaryCoilInputHeader.Margin = new Padding(0);
             this.panelPrimaryCoilInputHeader.Name = "panelPrimaryCoilInputHeader";
@@ -1383,8 +1381,8 @@ namespace TeslaMap8._1
             this.panelPrimaryCapInputHeader.BackColor = SystemColors.Control;
             this.panelPrimaryCapInputHeader.BackgroundImage = (Image)Resources.gradient52_1;
             this.panelPrimaryCapInputHeader.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPrimaryCapInputHeader.Controls.Add((Control)this.picPrimaryCapInputHeader);
-            this.panelPrimaryCapInputHeader.Controls.Add((Control)this.label106);
+            this.panelPrimaryCapInputHeader.Controls.Add(this.picPrimaryCapInputHeader);
+            this.panelPrimaryCapInputHeader.Controls.Add(this.label106);
             this.panelPrimaryCapInputHeader.Location = new Point(8, 78);
             this.panelPrimaryCapInputHeader.Margin = new Padding(0);
             this.panelPrimaryCapInputHeader.Name = "panelPrimaryCapInputHeader";
@@ -1421,8 +1419,8 @@ namespace TeslaMap8._1
             this.panelNstInputHeader.BackColor = SystemColors.ControlLight;
             this.panelNstInputHeader.BackgroundImage = (Image)Resources.gradient52_1;
             this.panelNstInputHeader.BorderStyle = BorderStyle.FixedSingle;
-            this.panelNstInputHeader.Controls.Add((Control)this.picNstInputHeader);
-            this.panelNstInputHeader.Controls.Add((Control)this.label105);
+            this.panelNstInputHeader.Controls.Add(this.picNstInputHeader);
+            this.panelNstInputHeader.Controls.Add(this.label105);
             this.panelNstInputHeader.Location = new Point(8, 8);
             this.panelNstInputHeader.Name = "panelNstInputHeader";
             this.panelNstInputHeader.Size = new Size(236, 52);
@@ -1457,7 +1455,7 @@ namespace TeslaMap8._1
             // 
             this.panelHelp.BackColor = SystemColors.Control;
             this.panelHelp.BorderStyle = BorderStyle.FixedSingle;
-            this.panelHelp.Controls.Add((Control)this.lblMainHelp);
+            this.panelHelp.Controls.Add(this.lblMainHelp);
             this.panelHelp.Location = new Point(8, 444);
             this.panelHelp.Name = "panelHelp";
             this.panelHelp.Size = new Size(236, 59);
@@ -1477,11 +1475,11 @@ namespace TeslaMap8._1
             // 
             this.panel1.BackColor = SystemColors.Control;
             this.panel1.BorderStyle = BorderStyle.FixedSingle;
-            this.panel1.Controls.Add((Control)this.groupBox11);
-            this.panel1.Controls.Add((Control)this.groupBox9);
-            this.panel1.Controls.Add((Control)this.groupBox8);
-            this.panel1.Controls.Add((Control)this.groupBox7);
-            this.panel1.Controls.Add((Control)this.groupBox6);
+            this.panel1.Controls.Add(this.groupBox11);
+            this.panel1.Controls.Add(this.groupBox9);
+            this.panel1.Controls.Add(this.groupBox8);
+            this.panel1.Controls.Add(this.groupBox7);
+            this.panel1.Controls.Add(this.groupBox6);
             this.panel1.Location = new Point(251, 8);
             this.panel1.Name = "panel1";
             this.panel1.Size = new Size(353, 495);
@@ -1489,12 +1487,12 @@ namespace TeslaMap8._1
             // 
             // groupBox11
             // 
-            this.groupBox11.Controls.Add((Control)this.btnHelpPrimaryTapTurn);
-            this.groupBox11.Controls.Add((Control)this.btnHelpRequiredPrimaryInductance);
-            this.groupBox11.Controls.Add((Control)this.lblPrimaryCoilTapTurn);
-            this.groupBox11.Controls.Add((Control)this.lblNeededPrimaryInductance);
-            this.groupBox11.Controls.Add((Control)this.label62);
-            this.groupBox11.Controls.Add((Control)this.label61);
+            this.groupBox11.Controls.Add(this.btnHelpPrimaryTapTurn);
+            this.groupBox11.Controls.Add(this.btnHelpRequiredPrimaryInductance);
+            this.groupBox11.Controls.Add(this.lblPrimaryCoilTapTurn);
+            this.groupBox11.Controls.Add(this.lblNeededPrimaryInductance);
+            this.groupBox11.Controls.Add(this.label62);
+            this.groupBox11.Controls.Add(this.label61);
             this.groupBox11.Location = new Point(9, 196);
             this.groupBox11.Name = "groupBox11";
             this.groupBox11.Size = new Size(330, 71);
@@ -1564,12 +1562,12 @@ namespace TeslaMap8._1
             // 
             // groupBox9
             // 
-            this.groupBox9.Controls.Add((Control)this.btnHelpOptimumTopLoadCap);
-            this.groupBox9.Controls.Add((Control)this.btnHelpTopLoadCap);
-            this.groupBox9.Controls.Add((Control)this.lblTopLoadCapacitance);
-            this.groupBox9.Controls.Add((Control)this.lblOptimumTopLoadCapacitance);
-            this.groupBox9.Controls.Add((Control)this.label56);
-            this.groupBox9.Controls.Add((Control)this.label55);
+            this.groupBox9.Controls.Add(this.btnHelpOptimumTopLoadCap);
+            this.groupBox9.Controls.Add(this.btnHelpTopLoadCap);
+            this.groupBox9.Controls.Add(this.lblTopLoadCapacitance);
+            this.groupBox9.Controls.Add(this.lblOptimumTopLoadCapacitance);
+            this.groupBox9.Controls.Add(this.label56);
+            this.groupBox9.Controls.Add(this.label55);
             this.groupBox9.Location = new Point(9, 404);
             this.groupBox9.Name = "groupBox9";
             this.groupBox9.Size = new Size(330, 73);
@@ -1637,18 +1635,18 @@ namespace TeslaMap8._1
             // 
             // groupBox8
             // 
-            this.groupBox8.Controls.Add((Control)this.btnHelpSecondaryWireWeight);
-            this.groupBox8.Controls.Add((Control)this.btnHelpSecondaryWireLength);
-            this.groupBox8.Controls.Add((Control)this.btnHelpSecondaryHWRatio);
-            this.groupBox8.Controls.Add((Control)this.btnHelpSecondaryCoilTurns);
-            this.groupBox8.Controls.Add((Control)this.lblSecondaryCoilTurns);
-            this.groupBox8.Controls.Add((Control)this.lblSecondaryHWRatio);
-            this.groupBox8.Controls.Add((Control)this.lblSecondaryWireLength);
-            this.groupBox8.Controls.Add((Control)this.lblSecondaryCoilWireWeight);
-            this.groupBox8.Controls.Add((Control)this.label44);
-            this.groupBox8.Controls.Add((Control)this.label43);
-            this.groupBox8.Controls.Add((Control)this.label42);
-            this.groupBox8.Controls.Add((Control)this.label41);
+            this.groupBox8.Controls.Add(this.btnHelpSecondaryWireWeight);
+            this.groupBox8.Controls.Add(this.btnHelpSecondaryWireLength);
+            this.groupBox8.Controls.Add(this.btnHelpSecondaryHWRatio);
+            this.groupBox8.Controls.Add(this.btnHelpSecondaryCoilTurns);
+            this.groupBox8.Controls.Add(this.lblSecondaryCoilTurns);
+            this.groupBox8.Controls.Add(this.lblSecondaryHWRatio);
+            this.groupBox8.Controls.Add(this.lblSecondaryWireLength);
+            this.groupBox8.Controls.Add(this.lblSecondaryCoilWireWeight);
+            this.groupBox8.Controls.Add(this.label44);
+            this.groupBox8.Controls.Add(this.label43);
+            this.groupBox8.Controls.Add(this.label42);
+            this.groupBox8.Controls.Add(this.label41);
             this.groupBox8.Location = new Point(9, 278);
             this.groupBox8.Name = "groupBox8";
             this.groupBox8.Size = new Size(330, 115);
@@ -1770,12 +1768,12 @@ namespace TeslaMap8._1
             // 
             // groupBox7
             // 
-            this.groupBox7.Controls.Add((Control)this.btnHelpSyncRotaryGap);
-            this.groupBox7.Controls.Add((Control)this.btnHelpStaticGap);
-            this.groupBox7.Controls.Add((Control)this.lblOptimumLTRStaticCapacitance);
-            this.groupBox7.Controls.Add((Control)this.lblOptimumLTRSyncCapacitance);
-            this.groupBox7.Controls.Add((Control)this.label38);
-            this.groupBox7.Controls.Add((Control)this.label36);
+            this.groupBox7.Controls.Add(this.btnHelpSyncRotaryGap);
+            this.groupBox7.Controls.Add(this.btnHelpStaticGap);
+            this.groupBox7.Controls.Add(this.lblOptimumLTRStaticCapacitance);
+            this.groupBox7.Controls.Add(this.lblOptimumLTRSyncCapacitance);
+            this.groupBox7.Controls.Add(this.label38);
+            this.groupBox7.Controls.Add(this.label36);
             this.groupBox7.Location = new Point(9, 114);
             this.groupBox7.Name = "groupBox7";
             this.groupBox7.Size = new Size(330, 71);
@@ -1841,15 +1839,15 @@ namespace TeslaMap8._1
             // 
             // groupBox6
             // 
-            this.groupBox6.Controls.Add((Control)this.btnHelpMaxArcLength);
-            this.groupBox6.Controls.Add((Control)this.btnHelpNSTWatts);
-            this.groupBox6.Controls.Add((Control)this.btnHelpOptimumPFCCap);
-            this.groupBox6.Controls.Add((Control)this.lblMaxArcLength);
-            this.groupBox6.Controls.Add((Control)this.lblNSTWatts);
-            this.groupBox6.Controls.Add((Control)this.lblNstPfcCap);
-            this.groupBox6.Controls.Add((Control)this.label35);
-            this.groupBox6.Controls.Add((Control)this.label34);
-            this.groupBox6.Controls.Add((Control)this.label33);
+            this.groupBox6.Controls.Add(this.btnHelpMaxArcLength);
+            this.groupBox6.Controls.Add(this.btnHelpNSTWatts);
+            this.groupBox6.Controls.Add(this.btnHelpOptimumPFCCap);
+            this.groupBox6.Controls.Add(this.lblMaxArcLength);
+            this.groupBox6.Controls.Add(this.lblNSTWatts);
+            this.groupBox6.Controls.Add(this.lblNstPfcCap);
+            this.groupBox6.Controls.Add(this.label35);
+            this.groupBox6.Controls.Add(this.label34);
+            this.groupBox6.Controls.Add(this.label33);
             this.groupBox6.Location = new Point(9, 12);
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.Size = new Size(330, 91);
@@ -1944,11 +1942,11 @@ namespace TeslaMap8._1
             // tabMMC
             // 
             this.tabMMC.BorderStyle = BorderStyle.FixedSingle;
-            this.tabMMC.Controls.Add((Control)this.txtMMCcalcHelp);
-            this.tabMMC.Controls.Add((Control)this.panelMMCcalcHelpPulldown);
-            this.tabMMC.Controls.Add((Control)this.panelMMCcalcInputPulldown);
-            this.tabMMC.Controls.Add((Control)this.panelMMCcalcInput);
-            this.tabMMC.Controls.Add((Control)this.panelMMC);
+            this.tabMMC.Controls.Add(this.txtMMCcalcHelp);
+            this.tabMMC.Controls.Add(this.panelMMCcalcHelpPulldown);
+            this.tabMMC.Controls.Add(this.panelMMCcalcInputPulldown);
+            this.tabMMC.Controls.Add(this.panelMMCcalcInput);
+            this.tabMMC.Controls.Add(this.panelMMC);
             this.tabMMC.Location = new Point(4, 22);
             this.tabMMC.Name = "tabMMC";
             this.tabMMC.Padding = new Padding(3);
@@ -1976,7 +1974,7 @@ namespace TeslaMap8._1
             // 
             this.panelMMCcalcHelpPulldown.BackColor = SystemColors.ScrollBar;
             this.panelMMCcalcHelpPulldown.BorderStyle = BorderStyle.FixedSingle;
-            this.panelMMCcalcHelpPulldown.Controls.Add((Control)this.picMMCcalcHelpPulldown);
+            this.panelMMCcalcHelpPulldown.Controls.Add(this.picMMCcalcHelpPulldown);
             this.panelMMCcalcHelpPulldown.Location = new Point(226, 38);
             this.panelMMCcalcHelpPulldown.Name = "panelMMCcalcHelpPulldown";
             this.panelMMCcalcHelpPulldown.Size = new Size(378, 20);
@@ -1997,7 +1995,7 @@ namespace TeslaMap8._1
             // 
             this.panelMMCcalcInputPulldown.BackColor = SystemColors.ScrollBar;
             this.panelMMCcalcInputPulldown.BorderStyle = BorderStyle.FixedSingle;
-            this.panelMMCcalcInputPulldown.Controls.Add((Control)this.picMMCcalcInputPulldown);
+            this.panelMMCcalcInputPulldown.Controls.Add(this.picMMCcalcInputPulldown);
             this.panelMMCcalcInputPulldown.Location = new Point(8, 124);
             this.panelMMCcalcInputPulldown.Name = "panelMMCcalcInputPulldown";
             this.panelMMCcalcInputPulldown.Size = new Size(210, 20);
@@ -2019,17 +2017,17 @@ namespace TeslaMap8._1
             // 
             this.panelMMCcalcInput.BackColor = SystemColors.Control;
             this.panelMMCcalcInput.BorderStyle = BorderStyle.FixedSingle;
-            this.panelMMCcalcInput.Controls.Add((Control)this.label80);
-            this.panelMMCcalcInput.Controls.Add((Control)this.txtMMCMaxCaps);
-            this.panelMMCcalcInput.Controls.Add((Control)this.label81);
-            this.panelMMCcalcInput.Controls.Add((Control)this.txtMMCDesiredCapacitance);
-            this.panelMMCcalcInput.Controls.Add((Control)this.label87);
-            this.panelMMCcalcInput.Controls.Add((Control)this.label69);
-            this.panelMMCcalcInput.Controls.Add((Control)this.label68);
-            this.panelMMCcalcInput.Controls.Add((Control)this.txtMMCVoltage);
-            this.panelMMCcalcInput.Controls.Add((Control)this.txtMMCCapacitance);
-            this.panelMMCcalcInput.Controls.Add((Control)this.label67);
-            this.panelMMCcalcInput.Controls.Add((Control)this.label66);
+            this.panelMMCcalcInput.Controls.Add(this.label80);
+            this.panelMMCcalcInput.Controls.Add(this.txtMMCMaxCaps);
+            this.panelMMCcalcInput.Controls.Add(this.label81);
+            this.panelMMCcalcInput.Controls.Add(this.txtMMCDesiredCapacitance);
+            this.panelMMCcalcInput.Controls.Add(this.label87);
+            this.panelMMCcalcInput.Controls.Add(this.label69);
+            this.panelMMCcalcInput.Controls.Add(this.label68);
+            this.panelMMCcalcInput.Controls.Add(this.txtMMCVoltage);
+            this.panelMMCcalcInput.Controls.Add(this.txtMMCCapacitance);
+            this.panelMMCcalcInput.Controls.Add(this.label67);
+            this.panelMMCcalcInput.Controls.Add(this.label66);
             this.panelMMCcalcInput.Location = new Point(8, 8);
             this.panelMMCcalcInput.Name = "panelMMCcalcInput";
             this.panelMMCcalcInput.Size = new Size(210, 116);
@@ -2139,18 +2137,18 @@ namespace TeslaMap8._1
             this.panelMMC.AutoScroll = true;
             this.panelMMC.BackColor = SystemColors.Control;
             this.panelMMC.BorderStyle = BorderStyle.FixedSingle;
-            this.panelMMC.Controls.Add((Control)this.label65);
-            this.panelMMC.Controls.Add((Control)this.label64);
-            this.panelMMC.Controls.Add((Control)this.label63);
-            this.panelMMC.Controls.Add((Control)this.label60);
-            this.panelMMC.Controls.Add((Control)this.label58);
-            this.panelMMC.Controls.Add((Control)this.label57);
-            this.panelMMC.Controls.Add((Control)this.label54);
-            this.panelMMC.Controls.Add((Control)this.label53);
-            this.panelMMC.Controls.Add((Control)this.label52);
-            this.panelMMC.Controls.Add((Control)this.label51);
-            this.panelMMC.Controls.Add((Control)this.label50);
-            this.panelMMC.Controls.Add((Control)this.label49);
+            this.panelMMC.Controls.Add(this.label65);
+            this.panelMMC.Controls.Add(this.label64);
+            this.panelMMC.Controls.Add(this.label63);
+            this.panelMMC.Controls.Add(this.label60);
+            this.panelMMC.Controls.Add(this.label58);
+            this.panelMMC.Controls.Add(this.label57);
+            this.panelMMC.Controls.Add(this.label54);
+            this.panelMMC.Controls.Add(this.label53);
+            this.panelMMC.Controls.Add(this.label52);
+            this.panelMMC.Controls.Add(this.label51);
+            this.panelMMC.Controls.Add(this.label50);
+            this.panelMMC.Controls.Add(this.label49);
             this.panelMMC.Location = new Point(8, 66);
             this.panelMMC.Name = "panelMMC";
             this.panelMMC.Size = new Size(596, 436);
@@ -2291,11 +2289,11 @@ namespace TeslaMap8._1
             // tabPrimaryCoil
             // 
             this.tabPrimaryCoil.BorderStyle = BorderStyle.FixedSingle;
-            this.tabPrimaryCoil.Controls.Add((Control)this.txtPrimaryCoilCalcHelp);
-            this.tabPrimaryCoil.Controls.Add((Control)this.panelPrimaryCoilCalcInputPulldown);
-            this.tabPrimaryCoil.Controls.Add((Control)this.panelPrimaryCoilCalcHelpPulldown);
-            this.tabPrimaryCoil.Controls.Add((Control)this.panelPrimaryCoilCalcInput);
-            this.tabPrimaryCoil.Controls.Add((Control)this.panelPrimaryCoilTable);
+            this.tabPrimaryCoil.Controls.Add(this.txtPrimaryCoilCalcHelp);
+            this.tabPrimaryCoil.Controls.Add(this.panelPrimaryCoilCalcInputPulldown);
+            this.tabPrimaryCoil.Controls.Add(this.panelPrimaryCoilCalcHelpPulldown);
+            this.tabPrimaryCoil.Controls.Add(this.panelPrimaryCoilCalcInput);
+            this.tabPrimaryCoil.Controls.Add(this.panelPrimaryCoilTable);
             this.tabPrimaryCoil.Location = new Point(4, 22);
             this.tabPrimaryCoil.Name = "tabPrimaryCoil";
             this.tabPrimaryCoil.Padding = new Padding(3);
@@ -2323,7 +2321,7 @@ namespace TeslaMap8._1
             // 
             this.panelPrimaryCoilCalcInputPulldown.BackColor = SystemColors.ScrollBar;
             this.panelPrimaryCoilCalcInputPulldown.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPrimaryCoilCalcInputPulldown.Controls.Add((Control)this.picPrimaryCoilCalcInputPulldown);
+            this.panelPrimaryCoilCalcInputPulldown.Controls.Add(this.picPrimaryCoilCalcInputPulldown);
             this.panelPrimaryCoilCalcInputPulldown.Location = new Point(8, 200);
             this.panelPrimaryCoilCalcInputPulldown.Name = "panelPrimaryCoilCalcInputPulldown";
             this.panelPrimaryCoilCalcInputPulldown.Size = new Size(210, 20);
@@ -2345,7 +2343,7 @@ namespace TeslaMap8._1
             // 
             this.panelPrimaryCoilCalcHelpPulldown.BackColor = SystemColors.ScrollBar;
             this.panelPrimaryCoilCalcHelpPulldown.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPrimaryCoilCalcHelpPulldown.Controls.Add((Control)this.picPrimaryCoilCalcHelpPulldown);
+            this.panelPrimaryCoilCalcHelpPulldown.Controls.Add(this.picPrimaryCoilCalcHelpPulldown);
             this.panelPrimaryCoilCalcHelpPulldown.Location = new Point(226, 38);
             this.panelPrimaryCoilCalcHelpPulldown.Name = "panelPrimaryCoilCalcHelpPulldown";
             this.panelPrimaryCoilCalcHelpPulldown.Size = new Size(378, 20);
@@ -2366,23 +2364,23 @@ namespace TeslaMap8._1
             // 
             this.panelPrimaryCoilCalcInput.BackColor = SystemColors.Control;
             this.panelPrimaryCoilCalcInput.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.optPrimaryCoilCalc100Turns);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.optPrimaryCoilCalc200Turns);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.label104);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.txtDesiredInductance);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.label100);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.label79);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.label86);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.label91);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.label95);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.label96);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.label97);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.label98);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.txtPrimaryCoilInclineAngleCalc);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.txtPrimaryCoilHoleDiameterCalc);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.txtPrimaryCoilWireSpacingCalc);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.txtPrimaryCoilWireDiameterCalc);
-            this.panelPrimaryCoilCalcInput.Controls.Add((Control)this.label99);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.optPrimaryCoilCalc100Turns);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.optPrimaryCoilCalc200Turns);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.label104);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.txtDesiredInductance);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.label100);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.label79);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.label86);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.label91);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.label95);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.label96);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.label97);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.label98);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.txtPrimaryCoilInclineAngleCalc);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.txtPrimaryCoilHoleDiameterCalc);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.txtPrimaryCoilWireSpacingCalc);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.txtPrimaryCoilWireDiameterCalc);
+            this.panelPrimaryCoilCalcInput.Controls.Add(this.label99);
             this.panelPrimaryCoilCalcInput.Location = new Point(8, 8);
             this.panelPrimaryCoilCalcInput.Name = "panelPrimaryCoilCalcInput";
             this.panelPrimaryCoilCalcInput.Size = new Size(210, 192);
@@ -2553,11 +2551,11 @@ namespace TeslaMap8._1
             this.panelPrimaryCoilTable.AutoScroll = true;
             this.panelPrimaryCoilTable.BackColor = SystemColors.Control;
             this.panelPrimaryCoilTable.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPrimaryCoilTable.Controls.Add((Control)this.label48);
-            this.panelPrimaryCoilTable.Controls.Add((Control)this.label40);
-            this.panelPrimaryCoilTable.Controls.Add((Control)this.label39);
-            this.panelPrimaryCoilTable.Controls.Add((Control)this.label37);
-            this.panelPrimaryCoilTable.Controls.Add((Control)this.lblTurnHeader);
+            this.panelPrimaryCoilTable.Controls.Add(this.label48);
+            this.panelPrimaryCoilTable.Controls.Add(this.label40);
+            this.panelPrimaryCoilTable.Controls.Add(this.label39);
+            this.panelPrimaryCoilTable.Controls.Add(this.label37);
+            this.panelPrimaryCoilTable.Controls.Add(this.lblTurnHeader);
             this.panelPrimaryCoilTable.Location = new Point(8, 66);
             this.panelPrimaryCoilTable.Name = "panelPrimaryCoilTable";
             this.panelPrimaryCoilTable.Size = new Size(596, 436);
@@ -2621,11 +2619,11 @@ namespace TeslaMap8._1
             // tabPrimaryCoilIncline
             // 
             this.tabPrimaryCoilIncline.BorderStyle = BorderStyle.FixedSingle;
-            this.tabPrimaryCoilIncline.Controls.Add((Control)this.txtPrimaryCoilInclineHelp);
-            this.tabPrimaryCoilIncline.Controls.Add((Control)this.panelPrimaryCoilInclineInputPulldown);
-            this.tabPrimaryCoilIncline.Controls.Add((Control)this.panelPrimaryCoilInclineHelpPulldown);
-            this.tabPrimaryCoilIncline.Controls.Add((Control)this.panelPrimaryCoilInclineInput);
-            this.tabPrimaryCoilIncline.Controls.Add((Control)this.panelPrimaryCoilInclineTable);
+            this.tabPrimaryCoilIncline.Controls.Add(this.txtPrimaryCoilInclineHelp);
+            this.tabPrimaryCoilIncline.Controls.Add(this.panelPrimaryCoilInclineInputPulldown);
+            this.tabPrimaryCoilIncline.Controls.Add(this.panelPrimaryCoilInclineHelpPulldown);
+            this.tabPrimaryCoilIncline.Controls.Add(this.panelPrimaryCoilInclineInput);
+            this.tabPrimaryCoilIncline.Controls.Add(this.panelPrimaryCoilInclineTable);
             this.tabPrimaryCoilIncline.Location = new Point(4, 22);
             this.tabPrimaryCoilIncline.Name = "tabPrimaryCoilIncline";
             this.tabPrimaryCoilIncline.Padding = new Padding(3);
@@ -2653,7 +2651,7 @@ namespace TeslaMap8._1
             // 
             this.panelPrimaryCoilInclineInputPulldown.BackColor = SystemColors.ScrollBar;
             this.panelPrimaryCoilInclineInputPulldown.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPrimaryCoilInclineInputPulldown.Controls.Add((Control)this.picPrimaryCoilInclineInputPulldown);
+            this.panelPrimaryCoilInclineInputPulldown.Controls.Add(this.picPrimaryCoilInclineInputPulldown);
             this.panelPrimaryCoilInclineInputPulldown.Location = new Point(8, 173);
             this.panelPrimaryCoilInclineInputPulldown.Name = "panelPrimaryCoilInclineInputPulldown";
             this.panelPrimaryCoilInclineInputPulldown.Size = new Size(210, 20);
@@ -2675,7 +2673,7 @@ namespace TeslaMap8._1
             // 
             this.panelPrimaryCoilInclineHelpPulldown.BackColor = SystemColors.ScrollBar;
             this.panelPrimaryCoilInclineHelpPulldown.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPrimaryCoilInclineHelpPulldown.Controls.Add((Control)this.picPrimaryCoilInclineHelpPulldown);
+            this.panelPrimaryCoilInclineHelpPulldown.Controls.Add(this.picPrimaryCoilInclineHelpPulldown);
             this.panelPrimaryCoilInclineHelpPulldown.Location = new Point(226, 38);
             this.panelPrimaryCoilInclineHelpPulldown.Name = "panelPrimaryCoilInclineHelpPulldown";
             this.panelPrimaryCoilInclineHelpPulldown.Size = new Size(378, 20);
@@ -2696,20 +2694,20 @@ namespace TeslaMap8._1
             // 
             this.panelPrimaryCoilInclineInput.BackColor = SystemColors.Control;
             this.panelPrimaryCoilInclineInput.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.optPrimaryCoilInclineCalc100Turns);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.optPrimaryCoilInclineCalc50Turns);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.label45);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.txtDesiredInductanceIncline);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.label46);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.label112);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.label113);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.label114);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.label116);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.label117);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.txtPrimaryCoilHoleDiameterInclineCalc);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.txtPrimaryCoilWireSpacingInclineCalc);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.txtPrimaryCoilWireDiameterInclineCalc);
-            this.panelPrimaryCoilInclineInput.Controls.Add((Control)this.label118);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.optPrimaryCoilInclineCalc100Turns);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.optPrimaryCoilInclineCalc50Turns);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.label45);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.txtDesiredInductanceIncline);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.label46);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.label112);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.label113);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.label114);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.label116);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.label117);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.txtPrimaryCoilHoleDiameterInclineCalc);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.txtPrimaryCoilWireSpacingInclineCalc);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.txtPrimaryCoilWireDiameterInclineCalc);
+            this.panelPrimaryCoilInclineInput.Controls.Add(this.label118);
             this.panelPrimaryCoilInclineInput.Location = new Point(8, 8);
             this.panelPrimaryCoilInclineInput.Name = "panelPrimaryCoilInclineInput";
             this.panelPrimaryCoilInclineInput.Size = new Size(210, 165);
@@ -2853,18 +2851,18 @@ namespace TeslaMap8._1
             this.panelPrimaryCoilInclineTable.AutoScroll = true;
             this.panelPrimaryCoilInclineTable.BackColor = SystemColors.Control;
             this.panelPrimaryCoilInclineTable.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPrimaryCoilInclineTable.Controls.Add((Control)this.label47);
-            this.panelPrimaryCoilInclineTable.Controls.Add((Control)this.label59);
-            this.panelPrimaryCoilInclineTable.Controls.Add((Control)this.label101);
-            this.panelPrimaryCoilInclineTable.Controls.Add((Control)this.label102);
-            this.panelPrimaryCoilInclineTable.Controls.Add((Control)this.label103);
-            this.panelPrimaryCoilInclineTable.Controls.Add((Control)this.label110);
-            this.panelPrimaryCoilInclineTable.Controls.Add((Control)this.label115);
-            this.panelPrimaryCoilInclineTable.Controls.Add((Control)this.label119);
-            this.panelPrimaryCoilInclineTable.Controls.Add((Control)this.label120);
-            this.panelPrimaryCoilInclineTable.Controls.Add((Control)this.label121);
-            this.panelPrimaryCoilInclineTable.Controls.Add((Control)this.label122);
-            this.panelPrimaryCoilInclineTable.Controls.Add((Control)this.label123);
+            this.panelPrimaryCoilInclineTable.Controls.Add(this.label47);
+            this.panelPrimaryCoilInclineTable.Controls.Add(this.label59);
+            this.panelPrimaryCoilInclineTable.Controls.Add(this.label101);
+            this.panelPrimaryCoilInclineTable.Controls.Add(this.label102);
+            this.panelPrimaryCoilInclineTable.Controls.Add(this.label103);
+            this.panelPrimaryCoilInclineTable.Controls.Add(this.label110);
+            this.panelPrimaryCoilInclineTable.Controls.Add(this.label115);
+            this.panelPrimaryCoilInclineTable.Controls.Add(this.label119);
+            this.panelPrimaryCoilInclineTable.Controls.Add(this.label120);
+            this.panelPrimaryCoilInclineTable.Controls.Add(this.label121);
+            this.panelPrimaryCoilInclineTable.Controls.Add(this.label122);
+            this.panelPrimaryCoilInclineTable.Controls.Add(this.label123);
             this.panelPrimaryCoilInclineTable.Location = new Point(8, 66);
             this.panelPrimaryCoilInclineTable.Name = "panelPrimaryCoilInclineTable";
             this.panelPrimaryCoilInclineTable.Size = new Size(596, 436);
@@ -3005,11 +3003,11 @@ namespace TeslaMap8._1
             // SecondaryCoil
             // 
             this.SecondaryCoil.BorderStyle = BorderStyle.FixedSingle;
-            this.SecondaryCoil.Controls.Add((Control)this.txtSecondaryCoilCalcHelp);
-            this.SecondaryCoil.Controls.Add((Control)this.panelSecondaryCoilCalcInput);
-            this.SecondaryCoil.Controls.Add((Control)this.panelSecondaryCoilCalcHelp);
-            this.SecondaryCoil.Controls.Add((Control)this.panelSecondaryCoilCalcPulldown);
-            this.SecondaryCoil.Controls.Add((Control)this.panelSecondaryCoilTable);
+            this.SecondaryCoil.Controls.Add(this.txtSecondaryCoilCalcHelp);
+            this.SecondaryCoil.Controls.Add(this.panelSecondaryCoilCalcInput);
+            this.SecondaryCoil.Controls.Add(this.panelSecondaryCoilCalcHelp);
+            this.SecondaryCoil.Controls.Add(this.panelSecondaryCoilCalcPulldown);
+            this.SecondaryCoil.Controls.Add(this.panelSecondaryCoilTable);
             this.SecondaryCoil.Location = new Point(4, 22);
             this.SecondaryCoil.Name = "SecondaryCoil";
             this.SecondaryCoil.Size = new Size(612, 512);
@@ -3036,13 +3034,13 @@ namespace TeslaMap8._1
             // 
             this.panelSecondaryCoilCalcInput.BackColor = SystemColors.Control;
             this.panelSecondaryCoilCalcInput.BorderStyle = BorderStyle.FixedSingle;
-            this.panelSecondaryCoilCalcInput.Controls.Add((Control)this.optSecondaryCoil2000TurnsCalc);
-            this.panelSecondaryCoilCalcInput.Controls.Add((Control)this.optSecondaryCoil1000TurnsCalc);
-            this.panelSecondaryCoilCalcInput.Controls.Add((Control)this.label131);
-            this.panelSecondaryCoilCalcInput.Controls.Add((Control)this.label134);
-            this.panelSecondaryCoilCalcInput.Controls.Add((Control)this.txtSecondaryCoilFormDiameterCalc);
-            this.panelSecondaryCoilCalcInput.Controls.Add((Control)this.txtSecondaryWireAwgCalc);
-            this.panelSecondaryCoilCalcInput.Controls.Add((Control)this.label135);
+            this.panelSecondaryCoilCalcInput.Controls.Add(this.optSecondaryCoil2000TurnsCalc);
+            this.panelSecondaryCoilCalcInput.Controls.Add(this.optSecondaryCoil1000TurnsCalc);
+            this.panelSecondaryCoilCalcInput.Controls.Add(this.label131);
+            this.panelSecondaryCoilCalcInput.Controls.Add(this.label134);
+            this.panelSecondaryCoilCalcInput.Controls.Add(this.txtSecondaryCoilFormDiameterCalc);
+            this.panelSecondaryCoilCalcInput.Controls.Add(this.txtSecondaryWireAwgCalc);
+            this.panelSecondaryCoilCalcInput.Controls.Add(this.label135);
             this.panelSecondaryCoilCalcInput.Location = new Point(8, 8);
             this.panelSecondaryCoilCalcInput.Name = "panelSecondaryCoilCalcInput";
             this.panelSecondaryCoilCalcInput.Size = new Size(210, 116);
@@ -3121,7 +3119,7 @@ namespace TeslaMap8._1
             // 
             this.panelSecondaryCoilCalcHelp.BackColor = SystemColors.ScrollBar;
             this.panelSecondaryCoilCalcHelp.BorderStyle = BorderStyle.FixedSingle;
-            this.panelSecondaryCoilCalcHelp.Controls.Add((Control)this.picSecondaryCoilCalcHelp);
+            this.panelSecondaryCoilCalcHelp.Controls.Add(this.picSecondaryCoilCalcHelp);
             this.panelSecondaryCoilCalcHelp.Location = new Point(226, 38);
             this.panelSecondaryCoilCalcHelp.Name = "panelSecondaryCoilCalcHelp";
             this.panelSecondaryCoilCalcHelp.Size = new Size(378, 20);
@@ -3142,7 +3140,7 @@ namespace TeslaMap8._1
             // 
             this.panelSecondaryCoilCalcPulldown.BackColor = SystemColors.ScrollBar;
             this.panelSecondaryCoilCalcPulldown.BorderStyle = BorderStyle.FixedSingle;
-            this.panelSecondaryCoilCalcPulldown.Controls.Add((Control)this.picSecondaryCoilInputPulldown);
+            this.panelSecondaryCoilCalcPulldown.Controls.Add(this.picSecondaryCoilInputPulldown);
             this.panelSecondaryCoilCalcPulldown.Location = new Point(8, 122);
             this.panelSecondaryCoilCalcPulldown.Name = "panelSecondaryCoilCalcPulldown";
             this.panelSecondaryCoilCalcPulldown.Size = new Size(210, 20);
@@ -3165,16 +3163,16 @@ namespace TeslaMap8._1
             this.panelSecondaryCoilTable.AutoScroll = true;
             this.panelSecondaryCoilTable.BackColor = SystemColors.Control;
             this.panelSecondaryCoilTable.BorderStyle = BorderStyle.FixedSingle;
-            this.panelSecondaryCoilTable.Controls.Add((Control)this.label107);
-            this.panelSecondaryCoilTable.Controls.Add((Control)this.label136);
-            this.panelSecondaryCoilTable.Controls.Add((Control)this.label128);
-            this.panelSecondaryCoilTable.Controls.Add((Control)this.label127);
-            this.panelSecondaryCoilTable.Controls.Add((Control)this.label126);
-            this.panelSecondaryCoilTable.Controls.Add((Control)this.label108);
-            this.panelSecondaryCoilTable.Controls.Add((Control)this.label109);
-            this.panelSecondaryCoilTable.Controls.Add((Control)this.label111);
-            this.panelSecondaryCoilTable.Controls.Add((Control)this.label124);
-            this.panelSecondaryCoilTable.Controls.Add((Control)this.label125);
+            this.panelSecondaryCoilTable.Controls.Add(this.label107);
+            this.panelSecondaryCoilTable.Controls.Add(this.label136);
+            this.panelSecondaryCoilTable.Controls.Add(this.label128);
+            this.panelSecondaryCoilTable.Controls.Add(this.label127);
+            this.panelSecondaryCoilTable.Controls.Add(this.label126);
+            this.panelSecondaryCoilTable.Controls.Add(this.label108);
+            this.panelSecondaryCoilTable.Controls.Add(this.label109);
+            this.panelSecondaryCoilTable.Controls.Add(this.label111);
+            this.panelSecondaryCoilTable.Controls.Add(this.label124);
+            this.panelSecondaryCoilTable.Controls.Add(this.label125);
             this.panelSecondaryCoilTable.Location = new Point(8, 66);
             this.panelSecondaryCoilTable.Name = "panelSecondaryCoilTable";
             this.panelSecondaryCoilTable.Size = new Size(596, 436);
@@ -3292,10 +3290,10 @@ namespace TeslaMap8._1
             // 
             // tabAdditionalCalcs
             // 
-            this.tabAdditionalCalcs.Controls.Add((Control)this.panelPlateCap);
-            this.tabAdditionalCalcs.Controls.Add((Control)this.panelPeakRMS);
-            this.tabAdditionalCalcs.Controls.Add((Control)this.panelDVDT);
-            this.tabAdditionalCalcs.Controls.Add((Control)this.panelOhmsLaw);
+            this.tabAdditionalCalcs.Controls.Add(this.panelPlateCap);
+            this.tabAdditionalCalcs.Controls.Add(this.panelPeakRMS);
+            this.tabAdditionalCalcs.Controls.Add(this.panelDVDT);
+            this.tabAdditionalCalcs.Controls.Add(this.panelOhmsLaw);
             this.tabAdditionalCalcs.Location = new Point(4, 22);
             this.tabAdditionalCalcs.Name = "tabAdditionalCalcs";
             this.tabAdditionalCalcs.Padding = new Padding(3);
@@ -3308,9 +3306,9 @@ namespace TeslaMap8._1
             // 
             this.panelPlateCap.BackColor = SystemColors.Control;
             this.panelPlateCap.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPlateCap.Controls.Add((Control)this.txtPlateCapHelp);
-            this.panelPlateCap.Controls.Add((Control)this.groupBox15);
-            this.panelPlateCap.Controls.Add((Control)this.groupBox16);
+            this.panelPlateCap.Controls.Add(this.txtPlateCapHelp);
+            this.panelPlateCap.Controls.Add(this.groupBox15);
+            this.panelPlateCap.Controls.Add(this.groupBox16);
             this.panelPlateCap.Location = new Point(8, 377);
             this.panelPlateCap.Name = "panelPlateCap";
             this.panelPlateCap.Size = new Size(595, 126);
@@ -3333,14 +3331,14 @@ namespace TeslaMap8._1
             // 
             // groupBox15
             // 
-            this.groupBox15.Controls.Add((Control)this.label89);
-            this.groupBox15.Controls.Add((Control)this.label90);
-            this.groupBox15.Controls.Add((Control)this.txtPlateArea);
-            this.groupBox15.Controls.Add((Control)this.txtPlateSeparation);
-            this.groupBox15.Controls.Add((Control)this.txtPermittivity);
-            this.groupBox15.Controls.Add((Control)this.label92);
-            this.groupBox15.Controls.Add((Control)this.label93);
-            this.groupBox15.Controls.Add((Control)this.label94);
+            this.groupBox15.Controls.Add(this.label89);
+            this.groupBox15.Controls.Add(this.label90);
+            this.groupBox15.Controls.Add(this.txtPlateArea);
+            this.groupBox15.Controls.Add(this.txtPlateSeparation);
+            this.groupBox15.Controls.Add(this.txtPermittivity);
+            this.groupBox15.Controls.Add(this.label92);
+            this.groupBox15.Controls.Add(this.label93);
+            this.groupBox15.Controls.Add(this.label94);
             this.groupBox15.Location = new Point(9, 9);
             this.groupBox15.Name = "groupBox15";
             this.groupBox15.Size = new Size(200, 106);
@@ -3422,7 +3420,7 @@ namespace TeslaMap8._1
             // 
             // groupBox16
             // 
-            this.groupBox16.Controls.Add((Control)this.lblPlateCapacitance);
+            this.groupBox16.Controls.Add(this.lblPlateCapacitance);
             this.groupBox16.Location = new Point(209, 9);
             this.groupBox16.Name = "groupBox16";
             this.groupBox16.Size = new Size(140, 106);
@@ -3441,9 +3439,9 @@ namespace TeslaMap8._1
             // 
             this.panelPeakRMS.BackColor = SystemColors.Control;
             this.panelPeakRMS.BorderStyle = BorderStyle.FixedSingle;
-            this.panelPeakRMS.Controls.Add((Control)this.txtPeakRMSHelp);
-            this.panelPeakRMS.Controls.Add((Control)this.groupBox22);
-            this.panelPeakRMS.Controls.Add((Control)this.groupBox20);
+            this.panelPeakRMS.Controls.Add(this.txtPeakRMSHelp);
+            this.panelPeakRMS.Controls.Add(this.groupBox22);
+            this.panelPeakRMS.Controls.Add(this.groupBox20);
             this.panelPeakRMS.Location = new Point(8, 271);
             this.panelPeakRMS.Name = "panelPeakRMS";
             this.panelPeakRMS.Size = new Size(595, 98);
@@ -3467,8 +3465,8 @@ namespace TeslaMap8._1
             // groupBox22
             // 
             this.groupBox22.BackColor = Color.Transparent;
-            this.groupBox22.Controls.Add((Control)this.lblRMS);
-            this.groupBox22.Controls.Add((Control)this.lblPeak);
+            this.groupBox22.Controls.Add(this.lblRMS);
+            this.groupBox22.Controls.Add(this.lblPeak);
             this.groupBox22.Location = new Point(209, 9);
             this.groupBox22.Name = "groupBox22";
             this.groupBox22.Size = new Size(140, 78);
@@ -3493,10 +3491,10 @@ namespace TeslaMap8._1
             // 
             // groupBox20
             // 
-            this.groupBox20.Controls.Add((Control)this.txtPeak);
-            this.groupBox20.Controls.Add((Control)this.label88);
-            this.groupBox20.Controls.Add((Control)this.txtRMS);
-            this.groupBox20.Controls.Add((Control)this.label78);
+            this.groupBox20.Controls.Add(this.txtPeak);
+            this.groupBox20.Controls.Add(this.label88);
+            this.groupBox20.Controls.Add(this.txtRMS);
+            this.groupBox20.Controls.Add(this.label78);
             this.groupBox20.Location = new Point(9, 9);
             this.groupBox20.Name = "groupBox20";
             this.groupBox20.Size = new Size(200, 78);
@@ -3544,9 +3542,9 @@ namespace TeslaMap8._1
             // 
             this.panelDVDT.BackColor = SystemColors.Control;
             this.panelDVDT.BorderStyle = BorderStyle.FixedSingle;
-            this.panelDVDT.Controls.Add((Control)this.txtDVDTHelp);
-            this.panelDVDT.Controls.Add((Control)this.groupBox14);
-            this.panelDVDT.Controls.Add((Control)this.groupBox21);
+            this.panelDVDT.Controls.Add(this.txtDVDTHelp);
+            this.panelDVDT.Controls.Add(this.groupBox14);
+            this.panelDVDT.Controls.Add(this.groupBox21);
             this.panelDVDT.Location = new Point(8, 165);
             this.panelDVDT.Name = "panelDVDT";
             this.panelDVDT.Size = new Size(595, 98);
@@ -3569,12 +3567,12 @@ namespace TeslaMap8._1
             // 
             // groupBox14
             // 
-            this.groupBox14.Controls.Add((Control)this.label85);
-            this.groupBox14.Controls.Add((Control)this.label84);
-            this.groupBox14.Controls.Add((Control)this.txt_dVdT_Voltage);
-            this.groupBox14.Controls.Add((Control)this.txt_dVdT_Frequency);
-            this.groupBox14.Controls.Add((Control)this.label83);
-            this.groupBox14.Controls.Add((Control)this.label82);
+            this.groupBox14.Controls.Add(this.label85);
+            this.groupBox14.Controls.Add(this.label84);
+            this.groupBox14.Controls.Add(this.txt_dVdT_Voltage);
+            this.groupBox14.Controls.Add(this.txt_dVdT_Frequency);
+            this.groupBox14.Controls.Add(this.label83);
+            this.groupBox14.Controls.Add(this.label82);
             this.groupBox14.Location = new Point(9, 9);
             this.groupBox14.Name = "groupBox14";
             this.groupBox14.Size = new Size(200, 79);
@@ -3640,7 +3638,7 @@ namespace TeslaMap8._1
             // groupBox21
             // 
             this.groupBox21.BackColor = Color.Transparent;
-            this.groupBox21.Controls.Add((Control)this.lbl_dVdT);
+            this.groupBox21.Controls.Add(this.lbl_dVdT);
             this.groupBox21.Location = new Point(209, 9);
             this.groupBox21.Name = "groupBox21";
             this.groupBox21.Size = new Size(140, 79);
@@ -3659,9 +3657,9 @@ namespace TeslaMap8._1
             // 
             this.panelOhmsLaw.BackColor = SystemColors.Control;
             this.panelOhmsLaw.BorderStyle = BorderStyle.FixedSingle;
-            this.panelOhmsLaw.Controls.Add((Control)this.txtOhmsLawHelp);
-            this.panelOhmsLaw.Controls.Add((Control)this.groupBox13);
-            this.panelOhmsLaw.Controls.Add((Control)this.groupBox18);
+            this.panelOhmsLaw.Controls.Add(this.txtOhmsLawHelp);
+            this.panelOhmsLaw.Controls.Add(this.groupBox13);
+            this.panelOhmsLaw.Controls.Add(this.groupBox18);
             this.panelOhmsLaw.Location = new Point(8, 9);
             this.panelOhmsLaw.Name = "panelOhmsLaw";
             this.panelOhmsLaw.Size = new Size(595, 148);
@@ -3684,18 +3682,18 @@ namespace TeslaMap8._1
             // 
             // groupBox13
             // 
-            this.groupBox13.Controls.Add((Control)this.label77);
-            this.groupBox13.Controls.Add((Control)this.label76);
-            this.groupBox13.Controls.Add((Control)this.label75);
-            this.groupBox13.Controls.Add((Control)this.label74);
-            this.groupBox13.Controls.Add((Control)this.txtOhmsLawVoltage);
-            this.groupBox13.Controls.Add((Control)this.txtOhmsLawCurrent);
-            this.groupBox13.Controls.Add((Control)this.txtOhmsLawPower);
-            this.groupBox13.Controls.Add((Control)this.txtOhmsLawResistance);
-            this.groupBox13.Controls.Add((Control)this.label73);
-            this.groupBox13.Controls.Add((Control)this.label72);
-            this.groupBox13.Controls.Add((Control)this.label71);
-            this.groupBox13.Controls.Add((Control)this.label70);
+            this.groupBox13.Controls.Add(this.label77);
+            this.groupBox13.Controls.Add(this.label76);
+            this.groupBox13.Controls.Add(this.label75);
+            this.groupBox13.Controls.Add(this.label74);
+            this.groupBox13.Controls.Add(this.txtOhmsLawVoltage);
+            this.groupBox13.Controls.Add(this.txtOhmsLawCurrent);
+            this.groupBox13.Controls.Add(this.txtOhmsLawPower);
+            this.groupBox13.Controls.Add(this.txtOhmsLawResistance);
+            this.groupBox13.Controls.Add(this.label73);
+            this.groupBox13.Controls.Add(this.label72);
+            this.groupBox13.Controls.Add(this.label71);
+            this.groupBox13.Controls.Add(this.label70);
             this.groupBox13.Location = new Point(9, 9);
             this.groupBox13.Name = "groupBox13";
             this.groupBox13.Size = new Size(200, 129);
@@ -3813,10 +3811,10 @@ namespace TeslaMap8._1
             // 
             // groupBox18
             // 
-            this.groupBox18.Controls.Add((Control)this.lblOhmsLawVoltage);
-            this.groupBox18.Controls.Add((Control)this.lblOhmsLawCurrent);
-            this.groupBox18.Controls.Add((Control)this.lblOhmsLawPower);
-            this.groupBox18.Controls.Add((Control)this.lblOhmsLawResistance);
+            this.groupBox18.Controls.Add(this.lblOhmsLawVoltage);
+            this.groupBox18.Controls.Add(this.lblOhmsLawCurrent);
+            this.groupBox18.Controls.Add(this.lblOhmsLawPower);
+            this.groupBox18.Controls.Add(this.lblOhmsLawResistance);
             this.groupBox18.Location = new Point(209, 9);
             this.groupBox18.Name = "groupBox18";
             this.groupBox18.Size = new Size(140, 129);
@@ -3859,9 +3857,9 @@ namespace TeslaMap8._1
             // 
             this.menuStrip1.Items.AddRange(new ToolStripItem[3]
             {
-        (ToolStripItem) this.fileToolStripMenuItem1,
-        (ToolStripItem) this.toolsToolStripMenuItem,
-        (ToolStripItem) this.helpToolStripMenuItem1
+        this.fileToolStripMenuItem1,
+        this.toolsToolStripMenuItem,
+        this.helpToolStripMenuItem1
             });
             this.menuStrip1.Location = new Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -3873,17 +3871,17 @@ namespace TeslaMap8._1
             // 
             this.fileToolStripMenuItem1.DropDownItems.AddRange(new ToolStripItem[11]
             {
-        (ToolStripItem) this.newToolStripMenuItem1,
-        (ToolStripItem) this.toolStripSeparator1,
-        (ToolStripItem) this.openToolStripMenuItem1,
-        (ToolStripItem) this.toolStripSeparator2,
-        (ToolStripItem) this.saveToolStripMenuItem1,
-        (ToolStripItem) this.saveAsToolStripMenuItem1,
-        (ToolStripItem) this.toolStripSeparator3,
-        (ToolStripItem) this.exportToHTMLToolStripMenuItem1,
-        (ToolStripItem) this.exportToTextToolStripMenuItem,
-        (ToolStripItem) this.toolStripSeparator4,
-        (ToolStripItem) this.exitToolStripMenuItem1
+        this.newToolStripMenuItem1,
+        this.toolStripSeparator1,
+        this.openToolStripMenuItem1,
+        this.toolStripSeparator2,
+        this.saveToolStripMenuItem1,
+        this.saveAsToolStripMenuItem1,
+        this.toolStripSeparator3,
+        this.exportToHTMLToolStripMenuItem1,
+        this.exportToTextToolStripMenuItem,
+        this.toolStripSeparator4,
+        this.exitToolStripMenuItem1
             });
             this.fileToolStripMenuItem1.Name = "fileToolStripMenuItem1";
             this.fileToolStripMenuItem1.Size = new Size(37, 20);
@@ -3966,11 +3964,11 @@ namespace TeslaMap8._1
             // 
             this.toolsToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[5]
             {
-        (ToolStripItem) this.toolStripSeparator5,
-        (ToolStripItem) this.standardToolStripMenuItem1,
-        (ToolStripItem) this.metricToolStripMenuItem1,
-        (ToolStripItem) this.toolStripSeparator6,
-        (ToolStripItem) this.showToolTipsToolStripMenuItem1
+        this.toolStripSeparator5,
+        this.standardToolStripMenuItem1,
+        this.metricToolStripMenuItem1,
+        this.toolStripSeparator6,
+        this.showToolTipsToolStripMenuItem1
             });
             this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
             this.toolsToolStripMenuItem.Size = new Size(47, 20);
@@ -4015,14 +4013,14 @@ namespace TeslaMap8._1
             // 
             this.helpToolStripMenuItem1.DropDownItems.AddRange(new ToolStripItem[8]
             {
-        (ToolStripItem) this.helpToolStripMenuItem2,
-        (ToolStripItem) this.mMCHelpToolStripMenuItem1,
-        (ToolStripItem) this.primaryCoilHelpToolStripMenuItem1,
-        (ToolStripItem) this.primaryInclineHelpToolStripMenuItem,
-        (ToolStripItem) this.secondaryCoilWindingHeightHelpToolStripMenuItem1,
-        (ToolStripItem) this.topLoadHelpToolStripMenuItem1,
-        (ToolStripItem) this.toolStripSeparator7,
-        (ToolStripItem) this.aboutToolStripMenuItem
+        this.helpToolStripMenuItem2,
+        this.mMCHelpToolStripMenuItem1,
+        this.primaryCoilHelpToolStripMenuItem1,
+        this.primaryInclineHelpToolStripMenuItem,
+        this.secondaryCoilWindingHeightHelpToolStripMenuItem1,
+        this.topLoadHelpToolStripMenuItem1,
+        this.toolStripSeparator7,
+        this.aboutToolStripMenuItem
             });
             this.helpToolStripMenuItem1.Name = "helpToolStripMenuItem1";
             this.helpToolStripMenuItem1.Size = new Size(44, 20);
@@ -4088,8 +4086,8 @@ namespace TeslaMap8._1
             this.AutoScaleDimensions = new SizeF(96f, 96f);
             this.AutoScaleMode = AutoScaleMode.Dpi;
             this.ClientSize = new Size(633, 575);
-            this.Controls.Add((Control)this.tabContainer1);
-            this.Controls.Add((Control)this.menuStrip1);
+            this.Controls.Add(this.tabContainer1);
+            this.Controls.Add(this.menuStrip1);
             this.DoubleBuffered = true;
             this.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
