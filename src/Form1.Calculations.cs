@@ -718,17 +718,17 @@ namespace TeslaMap8._1
             }
 
             //Defines the calculation values.
-            double tiDblTotalLength_1_6or32;
-            double tiDblSingleCoilLength;
-            double tiDblSingleLayerRadius;
-            double tiDblSingleLayerCircumference;
-            double tiDblPrimaryCoilCoaxialDimenstion;
-            double tiDblL2;
-            double tiDblL1;
-            double tiDblCoaxialAngleRadians;
-            double tiDblSinglecoilDiameter;
-            double ti100DblAngleRadians;
-            double tiDblTotalWireLength = 0;
+            double dblWindingLength;
+            double dblSingleCoilLength;
+            double dblSingleLayerRadius;
+            double dblSingleLayerCircumference;
+            double dblPrimaryCoilCoaxialDimension;
+            double dblSpiralInductance;
+            double dblInnerRadius;
+            double dblHelicalWeight;
+            double dblSinglecoilDiameter;
+            double dblHelicalInductance;
+            double dblTotalWireLength = 0;
             bool bolPrimaryTapFound = false;
 
             //Perform a calc for 1 to the max amount of turns found on variables.intMaxTurns
@@ -736,34 +736,34 @@ namespace TeslaMap8._1
             {
                 // The radial length of the winding is the pitch (wire diameter plus spacing) times
                 // the turns. For example (0.25 + 0.25) × 10 = 5.
-                tiDblTotalLength_1_6or32 = (dblPrimaryCoilWireDiameter + dblPrimaryCoilWireSpacing) * i;
+                dblWindingLength = (dblPrimaryCoilWireDiameter + dblPrimaryCoilWireSpacing) * i;
                 // Projecting that length by the incline angle gives the flat radial run. At 0° it
                 // is the full length; at 90° it shrinks to almost nothing.
-                tiDblSingleCoilLength = tiDblTotalLength_1_6or32 * Math.Cos(toRadians(dblPrimaryCoilInclineAngle));
-                tiDblSinglecoilDiameter = tiDblSingleCoilLength * 2 + dblPrimaryCoilHoleDiameter;
-                tiDblPrimaryCoilCoaxialDimenstion = dblPrimaryCoilWireDiameter + tiDblSingleCoilLength * Math.Tan(toRadians(dblPrimaryCoilInclineAngle));
+                dblSingleCoilLength = dblWindingLength * Math.Cos(toRadians(dblPrimaryCoilInclineAngle));
+                dblSinglecoilDiameter = dblSingleCoilLength * 2 + dblPrimaryCoilHoleDiameter;
+                dblPrimaryCoilCoaxialDimension = dblPrimaryCoilWireDiameter + dblSingleCoilLength * Math.Tan(toRadians(dblPrimaryCoilInclineAngle));
                 // The outer diameter in inches times π, divided by 12, gives the length of this
                 // turn in feet. These are summed into the total wire length.
-                tiDblSingleLayerCircumference = tiDblSinglecoilDiameter * Math.PI / 12;
-                tiDblTotalWireLength = tiDblSingleLayerCircumference + tiDblTotalWireLength;
-                tiDblSingleLayerRadius = dblPrimaryCoilHoleDiameter / 2 + tiDblTotalLength_1_6or32 / 2;
+                dblSingleLayerCircumference = dblSinglecoilDiameter * Math.PI / 12;
+                dblTotalWireLength = dblSingleLayerCircumference + dblTotalWireLength;
+                dblSingleLayerRadius = dblPrimaryCoilHoleDiameter / 2 + dblWindingLength / 2;
                 // This term divides by 8·r + 11·w, the flat-spiral form.
-                tiDblL2 = Math.Pow(tiDblSingleLayerRadius, 2) * Math.Pow(i, 2) / (8 * tiDblSingleLayerRadius + 11 * tiDblTotalLength_1_6or32);
-                tiDblL1 = dblPrimaryCoilHoleDiameter / 2 + dblPrimaryCoilWireDiameter / 2;
+                dblSpiralInductance = Math.Pow(dblSingleLayerRadius, 2) * Math.Pow(i, 2) / (8 * dblSingleLayerRadius + 11 * dblWindingLength);
+                dblInnerRadius = dblPrimaryCoilHoleDiameter / 2 + dblPrimaryCoilWireDiameter / 2;
                 // This term divides by 9·r + 10·h, the helical form, where h is the height of the
                 // coil along its axis.
-                ti100DblAngleRadians = Math.Pow(i * tiDblL1, 2) / (9 * tiDblL1 + 10 * tiDblPrimaryCoilCoaxialDimenstion);
+                dblHelicalInductance = Math.Pow(i * dblInnerRadius, 2) / (9 * dblInnerRadius + 10 * dblPrimaryCoilCoaxialDimension);
                 // 0.01 × angle × 1.1111111111 equals angle / 90. At 0° it is 0, at 45° it is 0.5,
                 // and at 90° it is 1. The result weights the helical term.
-                tiDblCoaxialAngleRadians = 0.01 * (dblPrimaryCoilInclineAngle * 1.1111111111);
+                dblHelicalWeight = 0.01 * (dblPrimaryCoilInclineAngle * 1.1111111111);
                 // The weight is 1 − angle / 90, applied to the flat-spiral term. The two weights
                 // always sum to 1.
-                double ti_12_6or32 = (100 - tiDblCoaxialAngleRadians * 100) * 0.01;
+                double dblSpiralWeight = (100 - dblHelicalWeight * 100) * 0.01;
                 
 
                 //If it has found the tap on amount of turns and it hasn't 
                 //already written the wire length, write it.
-                if(( ti100DblAngleRadians * tiDblCoaxialAngleRadians + tiDblL2 * ti_12_6or32 > dblNeededPrimaryInductance && dblNeededPrimaryInductance != 0 && bolPrimaryTapFound == false))
+                if(( dblHelicalInductance * dblHelicalWeight + dblSpiralInductance * dblSpiralWeight > dblNeededPrimaryInductance && dblNeededPrimaryInductance != 0 && bolPrimaryTapFound == false))
                 {
                     //Saves the values of the turns found to the relevant variable
                     int intTurnsAtPrimaryInductance = i - 1;
@@ -775,29 +775,29 @@ namespace TeslaMap8._1
                     //If it's metric, transform the values to cm and meters.
                     if (Variables.bolMetric)
                     {
-                        tiDblSinglecoilDiameter *= 2.54;
-                        tiDblPrimaryCoilCoaxialDimenstion *= 2.54;
-                        tiDblTotalWireLength *= 0.3048;
+                        dblSinglecoilDiameter *= 2.54;
+                        dblPrimaryCoilCoaxialDimension *= 2.54;
+                        dblTotalWireLength *= 0.3048;
                         //coil diameter at tap is the diameter of the coil at it's highest point, at the desired inductance.
-                        strPrimaryDiameterAtTap = tiDblSinglecoilDiameter.ToString("N2") + " cm";
+                        strPrimaryDiameterAtTap = dblSinglecoilDiameter.ToString("N2") + " cm";
                         //coil height at tap is the height of the coil at it's hiest point, at the desired inductance.
-                        strPrimaryHeightAtTap = tiDblPrimaryCoilCoaxialDimenstion.ToString("N2") + " cm";
+                        strPrimaryHeightAtTap = dblPrimaryCoilCoaxialDimension.ToString("N2") + " cm";
                         //wire length is the total amount of wire necesary for the entire coil.
-                        strPrimaryWireLengthAtTap = tiDblTotalWireLength.ToString("N1") + " m";
+                        strPrimaryWireLengthAtTap = dblTotalWireLength.ToString("N1") + " m";
 
 
 
                         // The metric values are converted back to inches and feet after
                         // formatting. Later iterations keep accumulating in imperial units.
-                        tiDblSinglecoilDiameter *= 0.393700787;
-                        tiDblPrimaryCoilCoaxialDimenstion *= 0.393700787;
-                        tiDblTotalWireLength *= 3.2808399;
+                        dblSinglecoilDiameter *= 0.393700787;
+                        dblPrimaryCoilCoaxialDimension *= 0.393700787;
+                        dblTotalWireLength *= 3.2808399;
                     }
                     else
                     {
-                        strPrimaryDiameterAtTap = tiDblSinglecoilDiameter.ToString("N2") + " in";
-                        strPrimaryHeightAtTap = tiDblPrimaryCoilCoaxialDimenstion.ToString("N2") + " in";
-                        strPrimaryWireLengthAtTap = tiDblTotalWireLength.ToString("N1") + " ft";
+                        strPrimaryDiameterAtTap = dblSinglecoilDiameter.ToString("N2") + " in";
+                        strPrimaryHeightAtTap = dblPrimaryCoilCoaxialDimension.ToString("N2") + " in";
+                        strPrimaryWireLengthAtTap = dblTotalWireLength.ToString("N1") + " ft";
                     }
                 }
             }
@@ -840,7 +840,7 @@ namespace TeslaMap8._1
                 return;
             }
 
-            double fDblTurnLength = 0;
+            double dblTotalWireLength = 0;
 
             //Perform a calc for each of the 5 table rows.
             for (int i = 1; i < 6; i++)
@@ -862,25 +862,25 @@ namespace TeslaMap8._1
                 PrimaryHeight[i].BackColor = System.Drawing.SystemColors.Control;
                 PrimaryWireLength[i].BackColor = System.Drawing.SystemColors.Control;
 
-                double dblTotalLength_1_6 = (dblPrimaryCoilWireDiameterCalc + dblPrimaryCoilWireSpacingCalc) * iTurns;
-                double dblSingleCoilLength = dblTotalLength_1_6 * Math.Cos(toRadians(dblPrimaryCoilInclineAngleCalc));
+                double dblWindingLength = (dblPrimaryCoilWireDiameterCalc + dblPrimaryCoilWireSpacingCalc) * iTurns;
+                double dblSingleCoilLength = dblWindingLength * Math.Cos(toRadians(dblPrimaryCoilInclineAngleCalc));
                 double dblSinglecoilDiameter = dblSingleCoilLength * 2 + dblPrimaryCoilHoleDiameterCalc;
                 double dblPrimaryCoilCoaxialDimension = dblPrimaryCoilWireDiameterCalc + dblSingleCoilLength * Math.Tan(toRadians(dblPrimaryCoilInclineAngleCalc));
                 double dblSingleLayerCircumference = dblSinglecoilDiameter * Math.PI / 12;
                 // The wire length accumulates across rows. When rows step by 2 turns, the turn
                 // between this row and the last is added too, so the sum covers every turn.
-                fDblTurnLength = dblSingleLayerCircumference + fDblTurnLength;
+                dblTotalWireLength = dblSingleLayerCircumference + dblTotalWireLength;
                 if (optPrimaryCoilCalc200Turns.Checked)
                 {
-                    fDblTurnLength += ((dblTotalLength_1_6 - dblPrimaryCoilWireDiameterCalc - dblPrimaryCoilWireSpacingCalc) * Math.Cos(toRadians(dblPrimaryCoilInclineAngleCalc)) * 2 + dblPrimaryCoilHoleDiameterCalc) * Math.PI / 12;
+                    dblTotalWireLength += ((dblWindingLength - dblPrimaryCoilWireDiameterCalc - dblPrimaryCoilWireSpacingCalc) * Math.Cos(toRadians(dblPrimaryCoilInclineAngleCalc)) * 2 + dblPrimaryCoilHoleDiameterCalc) * Math.PI / 12;
                 }
-                double dblSingleLayerRadius = dblPrimaryCoilHoleDiameterCalc / 2 + dblTotalLength_1_6 / 2;
-                double dblL2 = Math.Pow(dblSingleLayerRadius, 2) * Math.Pow(iTurns, 2) / (8 * dblSingleLayerRadius + 11 * dblTotalLength_1_6);
-                double dblL1 = dblPrimaryCoilHoleDiameterCalc / 2 + dblPrimaryCoilWireDiameterCalc / 2;
-                double dblAngleRadians = Math.Pow(iTurns * dblL1, 2) / (9 * dblL1 + 10 * dblPrimaryCoilCoaxialDimension);
-                double dblCoaxialAngleRadians = 0.01 * (dblPrimaryCoilInclineAngleCalc * 1.1111111111);
-                double dblRadians = (100 - dblCoaxialAngleRadians * 100) * 0.01;
-                double dblFinalInductance = dblAngleRadians * dblCoaxialAngleRadians + dblL2 * dblRadians;
+                double dblSingleLayerRadius = dblPrimaryCoilHoleDiameterCalc / 2 + dblWindingLength / 2;
+                double dblSpiralInductance = Math.Pow(dblSingleLayerRadius, 2) * Math.Pow(iTurns, 2) / (8 * dblSingleLayerRadius + 11 * dblWindingLength);
+                double dblInnerRadius = dblPrimaryCoilHoleDiameterCalc / 2 + dblPrimaryCoilWireDiameterCalc / 2;
+                double dblHelicalInductance = Math.Pow(iTurns * dblInnerRadius, 2) / (9 * dblInnerRadius + 10 * dblPrimaryCoilCoaxialDimension);
+                double dblHelicalWeight = 0.01 * (dblPrimaryCoilInclineAngleCalc * 1.1111111111);
+                double dblSpiralWeight = (100 - dblHelicalWeight * 100) * 0.01;
+                double dblFinalInductance = dblHelicalInductance * dblHelicalWeight + dblSpiralInductance * dblSpiralWeight;
 
                 // Values of 1000 uH or more are displayed in mH. The variable itself stays in uH,
                 // the unit of the desired inductance that the comparisons further down use.
@@ -898,22 +898,22 @@ namespace TeslaMap8._1
                     //Convert to centimeters.
                     dblSinglecoilDiameter *= 2.54;
                     dblPrimaryCoilCoaxialDimension *= 2.54;
-                    fDblTurnLength *= 0.3048;
+                    dblTotalWireLength *= 0.3048;
                     FormatOutputLabel(dblSinglecoilDiameter, PrimaryDiameter[i],"cm");
                     FormatOutputLabel(dblPrimaryCoilCoaxialDimension, PrimaryHeight[i], "cm");
-                    FormatOutputLabel(fDblTurnLength, PrimaryWireLength[i], "m");
+                    FormatOutputLabel(dblTotalWireLength, PrimaryWireLength[i], "m");
 
 
                     //Convert back to inches.
                     dblSinglecoilDiameter *= 0.393700787;
                     dblPrimaryCoilCoaxialDimension *= 0.393700787;
-                    fDblTurnLength *= 3.2808399;
+                    dblTotalWireLength *= 3.2808399;
                 }
                 else
                 {
                     FormatOutputLabel(dblSinglecoilDiameter, PrimaryDiameter[i], "in");
                     FormatOutputLabel(dblPrimaryCoilCoaxialDimension, PrimaryHeight[i], "in");
-                    FormatOutputLabel(fDblTurnLength, PrimaryWireLength[i], "ft");
+                    FormatOutputLabel(dblTotalWireLength, PrimaryWireLength[i], "ft");
                 }
 
 
@@ -974,8 +974,8 @@ namespace TeslaMap8._1
 
             // The angle starts at 0 and steps by 5 per table row, so rows 0 to 10 cover 0° to 45°
             // and then 90°.
-            int angleIncrements = 0;
-            int turnIncrements = 0;
+            int intAngle = 0;
+            int intTurns = 0;
 
             //Calcs every row and collumn of the table if there's data, if there's not
             //only wipes the existing data.
@@ -989,11 +989,11 @@ namespace TeslaMap8._1
 
                     if (optPrimaryCoilInclineCalc50Turns.Checked)
                     {
-                        turnIncrements = ii;
+                        intTurns = ii;
                     }
                     else
                     {
-                        turnIncrements = (ii * 2);
+                        intTurns = (ii * 2);
                     }
 
                     // The cell is found by the name "lblPrimaryCoilInclineAngle{row}_{column}". If
@@ -1012,19 +1012,19 @@ namespace TeslaMap8._1
 
 
                     //Actually do the calc.
-                    double dblTotalLength_1_6or32 = (dblPrimaryCoilWireDiameterIncline + dblPrimaryCoilWireSpacingIncline) * turnIncrements;
-                    double dblSingleCoilLength = dblTotalLength_1_6or32 * Math.Cos(toRadians(angleIncrements));
+                    double dblWindingLength = (dblPrimaryCoilWireDiameterIncline + dblPrimaryCoilWireSpacingIncline) * intTurns;
+                    double dblSingleCoilLength = dblWindingLength * Math.Cos(toRadians(intAngle));
                     double dblSinglecoilDiameter = dblSingleCoilLength * 2 + dblPrimaryCoilHoleDiameterIncline;
-                    double dblPrimaryCoilCoaxialDimenstion = dblPrimaryCoilWireDiameterIncline + dblSingleCoilLength * Math.Tan(toRadians(angleIncrements));
-                    double dblSingleLayerRadius = dblPrimaryCoilHoleDiameterIncline / 2 + dblTotalLength_1_6or32 / 2;
-                    double dblL2 = Math.Pow(dblSingleLayerRadius, 2) * Math.Pow(turnIncrements, 2) / (8 * dblSingleLayerRadius + 11 * dblTotalLength_1_6or32);
-                    double dblL1 = dblPrimaryCoilHoleDiameterIncline / 2 + dblPrimaryCoilWireDiameterIncline / 2;
-                    double dblAngleRadians = Math.Pow(turnIncrements * dblL1, 2) / (9 * dblL1 + 10 * dblPrimaryCoilCoaxialDimenstion);
+                    double dblPrimaryCoilCoaxialDimension = dblPrimaryCoilWireDiameterIncline + dblSingleCoilLength * Math.Tan(toRadians(intAngle));
+                    double dblSingleLayerRadius = dblPrimaryCoilHoleDiameterIncline / 2 + dblWindingLength / 2;
+                    double dblSpiralInductance = Math.Pow(dblSingleLayerRadius, 2) * Math.Pow(intTurns, 2) / (8 * dblSingleLayerRadius + 11 * dblWindingLength);
+                    double dblInnerRadius = dblPrimaryCoilHoleDiameterIncline / 2 + dblPrimaryCoilWireDiameterIncline / 2;
+                    double dblHelicalInductance = Math.Pow(intTurns * dblInnerRadius, 2) / (9 * dblInnerRadius + 10 * dblPrimaryCoilCoaxialDimension);
                     // The same angle / 90 weight applies here, taken from the row angle instead of
                     // the text box.
-                    double dblCoaxialAngleRadians = 0.01 * (angleIncrements * 1.1111111111);
-                    double dblRadians = (100 - dblCoaxialAngleRadians * 100) * 0.01;
-                    double dblFinalInductance = dblAngleRadians * dblCoaxialAngleRadians + dblL2 * dblRadians;
+                    double dblHelicalWeight = 0.01 * (intAngle * 1.1111111111);
+                    double dblSpiralWeight = (100 - dblHelicalWeight * 100) * 0.01;
+                    double dblFinalInductance = dblHelicalInductance * dblHelicalWeight + dblSpiralInductance * dblSpiralWeight;
 
                     if (dblFinalInductance >= 1000)
                     {
@@ -1043,7 +1043,7 @@ namespace TeslaMap8._1
                     }
 
                     //Makes the 90 degree row have a lighter background.
-                    if (angleIncrements == 90)
+                    if (intAngle == 90)
                     {
                         cell.BackColor = System.Drawing.SystemColors.ControlLight;
                     }
@@ -1062,12 +1062,12 @@ namespace TeslaMap8._1
                     }
                 }
                 //Just incrementing the angle.
-                angleIncrements += 5;
+                intAngle += 5;
 
                 //Because we're using angles, the number 50 is useless, so we skip it and go straigth to 90.
-                if (angleIncrements == 50)
+                if (intAngle == 50)
                 {
-                    angleIncrements = 90;
+                    intAngle = 90;
                 }
             }
         }
