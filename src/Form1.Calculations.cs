@@ -1241,41 +1241,41 @@ namespace TeslaMap8._1
         /// </summary>
         double ToroidCapacitance(double dblToroidRingDiameter, double dblToroidTotalDiameter)
         {
-            double tmpFinalCalc = 0;
+            double dblCapacitance = 0;
 
             //If it is in between 3 and 6 inches, interpolate between the calced values.
             if (dblToroidRingDiameter >= 3 && dblToroidRingDiameter < 6)
             {
-                double fMirc071 = 1.6079 * Math.Pow(dblToroidTotalDiameter, 0.8419);
-                double fMirc072 = 2.0233 * Math.Pow(dblToroidTotalDiameter, 0.8085);
+                double dblFitRing3 = 1.6079 * Math.Pow(dblToroidTotalDiameter, 0.8419);
+                double dblFitRing6 = 2.0233 * Math.Pow(dblToroidTotalDiameter, 0.8085);
                 // The interpolation fraction is (ring − 3) / 3, so a ring of 4.5 lands halfway
                 // between the 3 and 6 fits.
-                tmpFinalCalc = ((dblToroidRingDiameter - 3) / 3) * (fMirc072 - fMirc071) + fMirc071;
+                dblCapacitance = ((dblToroidRingDiameter - 3) / 3) * (dblFitRing6 - dblFitRing3) + dblFitRing3;
             }
             //If it is in between 6 and 12 inches, interpolate between the calced values.
             else if (dblToroidRingDiameter >= 6 && dblToroidRingDiameter < 12)
             {
-                double fMirc072 = 2.0233 * Math.Pow(dblToroidTotalDiameter, 0.8085);
-                double fMirc073 = 2.0586 * Math.Pow(dblToroidTotalDiameter, 0.8365);
-                tmpFinalCalc = ((dblToroidRingDiameter - 6) / 6) * (fMirc073 - fMirc072) + fMirc072;
+                double dblFitRing6 = 2.0233 * Math.Pow(dblToroidTotalDiameter, 0.8085);
+                double dblFitRing12 = 2.0586 * Math.Pow(dblToroidTotalDiameter, 0.8365);
+                dblCapacitance = ((dblToroidRingDiameter - 6) / 6) * (dblFitRing12 - dblFitRing6) + dblFitRing6;
             }
             //If it is in between 12 and 20 inches, interpolate between the calced values.
             else if (dblToroidRingDiameter >= 12 && dblToroidRingDiameter < 20)
             {
-                double fMirc073 = 2.0586 * Math.Pow(dblToroidTotalDiameter, 0.8365);
-                double fMirc074 = 2.2628 * Math.Pow(dblToroidTotalDiameter, 0.8339);
-                tmpFinalCalc = ((dblToroidRingDiameter - 12) / 8) * (fMirc074 - fMirc073) + fMirc073;
+                double dblFitRing12 = 2.0586 * Math.Pow(dblToroidTotalDiameter, 0.8365);
+                double dblFitRing20 = 2.2628 * Math.Pow(dblToroidTotalDiameter, 0.8339);
+                dblCapacitance = ((dblToroidRingDiameter - 12) / 8) * (dblFitRing20 - dblFitRing12) + dblFitRing12;
             }
             else
             {
                 //For any ring diameter outside these ranges, just use the old mathematical formula.
-                double cte_ano = (1 + (0.2781 - dblToroidRingDiameter / dblToroidTotalDiameter)) * 2.8 * Math.Sqrt(Math.PI * (dblToroidTotalDiameter * dblToroidRingDiameter) / 4);
-                double term_medjusoban = (1.28 - dblToroidRingDiameter / dblToroidTotalDiameter) * Math.Sqrt(2 * Math.PI * dblToroidRingDiameter * (dblToroidTotalDiameter - dblToroidRingDiameter));
-                double term_meddruk = 4.43927641749 * Math.Pow((0.5 * (dblToroidRingDiameter * (dblToroidTotalDiameter - dblToroidRingDiameter))), 0.5);
-                tmpFinalCalc = (cte_ano + term_medjusoban + term_meddruk) / 3;
+                double dblEstimate1 = (1 + (0.2781 - dblToroidRingDiameter / dblToroidTotalDiameter)) * 2.8 * Math.Sqrt(Math.PI * (dblToroidTotalDiameter * dblToroidRingDiameter) / 4);
+                double dblEstimate2 = (1.28 - dblToroidRingDiameter / dblToroidTotalDiameter) * Math.Sqrt(2 * Math.PI * dblToroidRingDiameter * (dblToroidTotalDiameter - dblToroidRingDiameter));
+                double dblEstimate3 = 4.43927641749 * Math.Pow((0.5 * (dblToroidRingDiameter * (dblToroidTotalDiameter - dblToroidRingDiameter))), 0.5);
+                dblCapacitance = (dblEstimate1 + dblEstimate2 + dblEstimate3) / 3;
             }
 
-            return tmpFinalCalc;
+            return dblCapacitance;
         }
 
         void SphereCapacitance()
