@@ -543,7 +543,7 @@ namespace TeslaMap8._1
             dblOptimumResonateCapacitance = 0;
             dblOptimumLTRStaticCapacitance = 0;
             dblOptimumLTRSyncCapacitance = 0;
-            dblOptumumResonateCapJoules = 0;
+            dblOptimumResonateCapJoules = 0;
             dblOptimumStaticCapJoules = 0;
             dblOptimumSyncJoules = 0;
 
@@ -559,7 +559,6 @@ namespace TeslaMap8._1
 
             //calculate the optimal capacitor for a ltr system.
             dblOptimumResonateCapacitance = (1 / (2 * Math.PI * (dblNstOutputVoltage / dblNstOutputCurrent) * dblNstInputFrequency)) * 1000;
-            string OptimumResonateCapacitance = dblOptimumResonateCapacitance.ToString("N1");
             
 
             //Calculate the optimal static cap for a system.
@@ -575,18 +574,15 @@ namespace TeslaMap8._1
             
 
             //Calculates the number of joules on the resonate capacitor 1/2*CV²
-            dblOptumumResonateCapJoules = 0.5 * Math.Pow((dblNstOutputVoltage * 1.414), 2) * dblOptimumResonateCapacitance / 1000;
-            string OptumumResonateCapJoules = dblOptumumResonateCapJoules.ToString("N1");
+            dblOptimumResonateCapJoules = 0.5 * Math.Pow((dblNstOutputVoltage * 1.414), 2) * dblOptimumResonateCapacitance / 1000;
            
             
             //Calculates the number of joules on the static capacitor 1/2*CV² 
             dblOptimumStaticCapJoules = 0.5 * Math.Pow((dblNstOutputVoltage * 1.414), 2) * dblOptimumLTRStaticCapacitance / 1000;
-            string OptimumStaticCapJoules = dblOptimumStaticCapJoules.ToString("N1");
            
             
             //Calculates the number of joules on the sync capacitor 1/2*CV²
             dblOptimumSyncJoules = 0.5 * Math.Pow((dblNstOutputVoltage * 1.414), 2) * dblOptimumLTRSyncCapacitance / 1000;
-            string OptimumSyncJoules = dblOptimumSyncJoules.ToString("N1");
         }
 
         public void NST()
@@ -609,12 +605,10 @@ namespace TeslaMap8._1
 
             // VA is the product of the two raw inputs. From 15 and 30 it is 450.
             dblNSTVA = dblNstOutputVoltage * dblNstOutputCurrent;
-            string strKvA = dblNSTVA.ToString("N1");
            
             // V × 1000 / (I × 0.001) × 0.001, which works out to V / I × 1000. From 15 and 30 it
             // is 500.
             dblNSTImpedance = (dblNstOutputVoltage * 1000) / ((dblNstOutputCurrent) * 0.001) * 0.001;
-            string dblKilliOhm = dblNSTImpedance.ToString("N1");
 
             // Watts = (0.6 / √VA + 1) × VA, a correction that shrinks as VA grows. From 450 this
             // is (0.6 / 21.21 + 1) × 450 = 462.7 W.
@@ -765,11 +759,6 @@ namespace TeslaMap8._1
                 //already written the wire length, write it.
                 if(( dblHelicalInductance * dblHelicalWeight + dblSpiralInductance * dblSpiralWeight > dblNeededPrimaryInductance && dblNeededPrimaryInductance != 0 && bolPrimaryTapFound == false))
                 {
-                    //Saves the values of the turns found to the relevant variable
-                    int intTurnsAtPrimaryInductance = i - 1;
-                    int intPrimaryTurnsPlusOne = i;
-
-
                     bolPrimaryTapFound = true;
 
                     //If it's metric, transform the values to cm and meters.
@@ -1103,8 +1092,7 @@ namespace TeslaMap8._1
             // The height is divided by the diameter, which is non-zero after the guard above. For
             // example 20 / 4 shows as "5.0:1".
             dblSecondaryHeightToWidthRatio = (dblSecondaryCoilWindingHeight/dblSecondaryCoilFormDiameter);
-            string result = dblSecondaryHeightToWidthRatio.ToString("N1");
-            lblSecondaryHWRatio.Text = result + ":1";
+            lblSecondaryHWRatio.Text = dblSecondaryHeightToWidthRatio.ToString("N1") + ":1";
         
 
             // Self-capacitance in pF is 0.29·h + 0.41·r + 1.94·√(r³ / h). With h = 20 and r = 2
@@ -1334,8 +1322,7 @@ namespace TeslaMap8._1
             dblSecondaryTurns = 1/dblMagnetWireDiameter*dblSecondaryCoilWindingHeight*0.95;
             // The "N0" format only rounds the display. The unrounded turn count carries on into
             // the length and inductance.
-            string result = dblSecondaryTurns.ToString("N0");
-            lblSecondaryCoilTurns.Text = result;
+            lblSecondaryCoilTurns.Text = dblSecondaryTurns.ToString("N0");
             SecondaryWireLength();
             SecondaryCoilInductance();
         }

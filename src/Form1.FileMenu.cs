@@ -535,7 +535,7 @@ namespace TeslaMap8._1
             sw.WriteLine("Optimum Resonate Sized Cap (with static spark gap): " + FormatExportOutput((dblOptimumResonateCapacitance).ToString("N1"), " nF"));
             sw.WriteLine("Optimum LTR Sized Cap (with static spark gap): " + lblOptimumLTRStaticCapacitance.Text);
             sw.WriteLine("Optimum LTR Sized Cap (with sync rotary spark gap): " + lblOptimumLTRSyncCapacitance.Text);
-            sw.WriteLine("Optimum Resonate Size Cap Joules: " + FormatExportOutput((dblOptumumResonateCapJoules.ToString("N1")), string.Empty));
+            sw.WriteLine("Optimum Resonate Size Cap Joules: " + FormatExportOutput((dblOptimumResonateCapJoules.ToString("N1")), string.Empty));
             sw.WriteLine("Optimum LTR Cap Joules (with static gap): " + FormatExportOutput(dblOptimumStaticCapJoules.ToString("N1"), string.Empty));
             sw.WriteLine("Optimum LTR Cap Joules (with sync rotary gap): " + FormatExportOutput((dblOptimumSyncJoules).ToString("N1"), string.Empty));
             sw.WriteLine("Primary Capacitance: " + FormatExportOutput(txtPrimaryCapacitance.Text, " nF"));

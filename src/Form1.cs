@@ -99,7 +99,7 @@ namespace TeslaMap8._1
 		double dblOptimumResonateCapacitance;
 		double dblOptimumLTRStaticCapacitance;
 		double dblOptimumLTRSyncCapacitance;
-		double dblOptumumResonateCapJoules;
+		double dblOptimumResonateCapJoules;
 		double dblOptimumStaticCapJoules;
 		double dblOptimumSyncJoules;
 		double dblPrimaryCapacitance;
