@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 
@@ -165,8 +163,7 @@ namespace TeslaMap8._1
                 {
                     //Calculate the MMC capacitor rating.
                     dblMmcVoltage = dblMMCVoltage * i;
-                    string strMmcVoltage = dblMmcVoltage.ToString("N1");
-                    lbl.Text = strMmcVoltage + " kV";
+                    lbl.Text = dblMmcVoltage.ToString("N1") + " kV";
                 }
 
                 //Color the row
@@ -183,10 +180,10 @@ namespace TeslaMap8._1
         /// </summary>
         void SecondaryCoilParametersCalc()
         {
-            //Check for array existing (TableLayoutPanel loaded)
+            //Check whether rows 51 to 100 of the table exist yet
             if (panelSecondaryCoilTable.Controls.Count <= 511)
             {
-                //Load TableLayoutPanel
+                //Add rows 51 to 100 to the table
                 PopulateSecondaryCoil(51, 100);
             }
 
@@ -201,10 +198,10 @@ namespace TeslaMap8._1
             double dblSecondaryHeightWidthRatioCalc;
             double dblSecondaryWireResistanceCalc;
 
-            double dblRowOffsetCalc;
+            double dblWindingHeightCalc;
 
-            double dblMagnedWireDiameterInMilCalc;
-            double dblMagnedWireDiameterCalc;
+            double dblBareMagnetWireDiameterCalc;
+            double dblMagnetWireDiameterCalc;
             double dblBareMagnetWireAreaCalc;
 
             //Clear output labels and set background colors to default
@@ -250,13 +247,12 @@ namespace TeslaMap8._1
             }
 
             //Calculate bare magnetwire diameter in inches
-            dblMagnedWireDiameterInMilCalc = 0;
             // Bare diameter from the AWG formula d = 0.005·92^((36−AWG)/39), in inches. AWG 36
             // gives 0.005 and AWG 0 gives 0.005·92 = 0.46.
-            dblMagnedWireDiameterInMilCalc = Math.Pow(92, (36d - dblSecondaryWireAwgCalc) / 39d) * 0.005;
+            dblBareMagnetWireDiameterCalc = Math.Pow(92, (36d - dblSecondaryWireAwgCalc) / 39d) * 0.005;
 
             //Add insulation to the magnetwire diameter
-            dblMagnedWireDiameterCalc = dblMagnedWireDiameterInMilCalc + 0.0014;
+            dblMagnetWireDiameterCalc = dblBareMagnetWireDiameterCalc + 0.0014;
 
             //Iterate through each row
             for (int i = 1; i < 101; i++)
@@ -276,37 +272,37 @@ namespace TeslaMap8._1
                 dblSecondaryWireLengthCalc = intSecondaryTurnsCalc * (dblSecondaryCoilFormDiameterCalc * Math.PI) / 12;
 
                 //Calculate winding weight
-                dblBareMagnetWireAreaCalc = Math.PI * Math.Pow(dblMagnedWireDiameterInMilCalc / 2, 2);
+                dblBareMagnetWireAreaCalc = Math.PI * Math.Pow(dblBareMagnetWireDiameterCalc / 2, 2);
                 // Weight in lbs from the bare copper volume in cubic inches × 3.86. Reusing the
                 // insulated diameter here would overstate the weight.
                 dblSecondaryWireWeightCalc = dblBareMagnetWireAreaCalc * dblSecondaryWireLengthCalc * 3.86;
 
                 //Calculate winding height
-                dblRowOffsetCalc = dblMagnedWireDiameterCalc * intSecondaryTurnsCalc * 1.0526;
+                dblWindingHeightCalc = dblMagnetWireDiameterCalc * intSecondaryTurnsCalc * 1.0526;
                 //Output is inches
-                dblSecondaryWindingHeightCalc = dblRowOffsetCalc;
+                dblSecondaryWindingHeightCalc = dblWindingHeightCalc;
 
                 //Calculate height/width ratio
-                dblSecondaryHeightWidthRatioCalc = dblRowOffsetCalc / dblSecondaryCoilFormDiameterCalc;
+                dblSecondaryHeightWidthRatioCalc = dblWindingHeightCalc / dblSecondaryCoilFormDiameterCalc;
 
 
                 //calculate inductance
                 //Output is millihenries
-                dblSecondaryInductanceCalc = (Math.Pow(intSecondaryTurnsCalc, 2) * Math.Pow((dblSecondaryCoilFormDiameterCalc / 2), 2)) / (9 * ((dblSecondaryCoilFormDiameterCalc / 2)) + 10 * dblRowOffsetCalc) * .001;
+                dblSecondaryInductanceCalc = (Math.Pow(intSecondaryTurnsCalc, 2) * Math.Pow((dblSecondaryCoilFormDiameterCalc / 2), 2)) / (9 * ((dblSecondaryCoilFormDiameterCalc / 2)) + 10 * dblWindingHeightCalc) * .001;
 
                 //Calculate distributed capacitance
-                dblSecondaryCapacitanceCalc = (0.29 * dblRowOffsetCalc) + (0.41 * (dblSecondaryCoilFormDiameterCalc / 2)) + (1.94 * Math.Sqrt(Math.Pow((dblSecondaryCoilFormDiameterCalc / 2), 3) / dblRowOffsetCalc));
+                dblSecondaryCapacitanceCalc = (0.29 * dblWindingHeightCalc) + (0.41 * (dblSecondaryCoilFormDiameterCalc / 2)) + (1.94 * Math.Sqrt(Math.Pow((dblSecondaryCoilFormDiameterCalc / 2), 3) / dblWindingHeightCalc));
                 //Output is picofarads
 
                 //Calculate optimum size top load. Use secondary calcs for resonate frequency.
-                double dblSecondaryWaveLengthCalc, dblOptimumTopCapCalc, dblResonateFrequency;
+                double dblQuarterWaveFrequencyCalc, dblOptimumTopCapCalc, dblResonateFrequency;
                 // Quarter-wave frequency of the wire length in feet: f = 982080000 / length / 4.
                 // For 1000 ft that is 982080000 / 1000 / 4 = 245520.
-                dblSecondaryWaveLengthCalc = 1 / (dblSecondaryWireLengthCalc / 982080000) / 4;
+                dblQuarterWaveFrequencyCalc = 1 / (dblSecondaryWireLengthCalc / 982080000) / 4;
                 // Top-load capacitance that resonates the coil's inductance at the quarter-wave
                 // frequency: C = 1/(4·π²·f²·L). With the 1e-6 and 1e9 scaling, and before the
                 // coil's own capacitance is subtracted, the result is in pF.
-                dblOptimumTopCapCalc = 1 / (4 * Math.Pow(Math.PI, 2) * Math.Pow(dblSecondaryWaveLengthCalc, 2) * (dblSecondaryInductanceCalc / 1000000)) * 1000000000;
+                dblOptimumTopCapCalc = 1 / (4 * Math.Pow(Math.PI, 2) * Math.Pow(dblQuarterWaveFrequencyCalc, 2) * (dblSecondaryInductanceCalc / 1000000)) * 1000000000;
                 dblSecondaryOptimumTopCapCalc = dblOptimumTopCapCalc - dblSecondaryCapacitanceCalc;
                 //Make sure not to output negative value
                 if (dblSecondaryOptimumTopCapCalc <= 0)
@@ -315,7 +311,6 @@ namespace TeslaMap8._1
                 }
 
                 //Calculate resonate frequency
-                dblResonateFrequency = 0;
                 // Uses the full resonant capacitance, not the clamped optimum, so this frequency
                 // is in kHz and never depends on the zero clamp above. With 1 mH and 100 pF it
                 // gives 1/(2π·√(1e-3·1e-4)) ≈ 503 kHz.
@@ -324,9 +319,9 @@ namespace TeslaMap8._1
 
                 //Calculate the secondary resistance @ 70*F.
                 //Determine wire cross-section in square meters
-                double dblWireSquareInches = Math.PI * Math.Pow((dblMagnedWireDiameterInMilCalc / 2), 2) * 0.00064516;
+                double dblWireSquareMeters = Math.PI * Math.Pow((dblBareMagnetWireDiameterCalc / 2), 2) * 0.00064516;
                 //Calculate the wire resistance
-                dblSecondaryWireResistanceCalc = 0.0000000168 * (dblSecondaryWireLengthCalc * 0.3048) / dblWireSquareInches;
+                dblSecondaryWireResistanceCalc = 0.0000000168 * (dblSecondaryWireLengthCalc * 0.3048) / dblWireSquareMeters;
 
                 //Change units
                 if (Variables.bolMetric == true)
@@ -361,11 +356,11 @@ namespace TeslaMap8._1
                 // unit suffix.
                 if (dblSecondaryResonateFCalc >= 1000)
                 {
-                    FormatOutputLabel((dblSecondaryResonateFCalc / 1000), SecondaryResonateFCalc[i], "MH");
+                    FormatOutputLabel(dblSecondaryResonateFCalc / 1000, SecondaryResonateFCalc[i], "MH");
                 }
                 else
                 {
-                    FormatOutputLabel((dblSecondaryResonateFCalc), SecondaryResonateFCalc[i], "kH");
+                    FormatOutputLabel(dblSecondaryResonateFCalc, SecondaryResonateFCalc[i], "kH");
                 }
                 FormatOutputLabel(dblSecondaryHeightWidthRatioCalc, SecondaryHeightWidthRatioCalc[i], "");
                 FormatOutputLabel(dblSecondaryWireResistanceCalc, SecondaryWireResistanceCalc[i], "ohms");
