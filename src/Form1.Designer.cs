@@ -4060,7 +4060,7 @@ namespace TeslaMap8._1
             this.secondaryCoilWindingHeightHelpToolStripMenuItem1.Name = "secondaryCoilWindingHeightHelpToolStripMenuItem1";
             this.secondaryCoilWindingHeightHelpToolStripMenuItem1.Size = new Size(216, 22);
             this.secondaryCoilWindingHeightHelpToolStripMenuItem1.Text = "Secondary Winding Height";
-            this.secondaryCoilWindingHeightHelpToolStripMenuItem1.Click += new EventHandler(this.toolStripMenuItem8_Click);
+            this.secondaryCoilWindingHeightHelpToolStripMenuItem1.Click += new EventHandler(this.secondaryCoilWindingHeightHelpToolStripMenuItem_Click);
             // 
             // topLoadHelpToolStripMenuItem1
             // 

@@ -666,8 +666,8 @@ namespace TeslaMap8._1
         // This do the secondary coil calculation using the 2000 turn option
         private void optSecondaryCoil2000TurnsCalc_Click(object sender, EventArgs e)
         {
-            // Both turn options run the same calculation. The chosen option is presumably read
-            // inside SecondaryCoilParametersCalc rather than passed in.
+            // Both turn options run the same calculation. SecondaryCoilParametersCalc reads the
+            // chosen option itself.
             SecondaryCoilParametersCalc();
         }
 
@@ -741,7 +741,7 @@ namespace TeslaMap8._1
         }
 
         // Help > Secondary Winding Height selects the secondary coil tab and opens its help box
-        private void toolStripMenuItem8_Click(object sender, EventArgs e)
+        private void secondaryCoilWindingHeightHelpToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ShowCalculatorHelp(SecondaryCoil, txtSecondaryCoilCalcHelp, panelSecondaryCoilCalcHelp_Click);
         }
