@@ -116,7 +116,7 @@ namespace TeslaMap8._1
                 //back up the file name in case the user cancels
                 if (!string.IsNullOrWhiteSpace(strFileName))
                 {
-                    strOrigionalFileName = strFileName;
+                    strOriginalFileName = strFileName;
                 }
                 strFileName = openFileDialog1.FileName;
                 // The extension check is case-sensitive and exact, so "design.XML" is rejected
@@ -127,8 +127,8 @@ namespace TeslaMap8._1
                     Variables.strMessageLog += "\r\nA .xml file could not be opened. Incorrect file format.";
                     // Restores the previous name; when nothing had been opened or saved before,
                     // this may be null or the name from an earlier session, since
-                    // strOrigionalFileName is only updated when strFileName was non-blank.
-                    strFileName = strOrigionalFileName;
+                    // strOriginalFileName is only updated when strFileName was non-blank.
+                    strFileName = strOriginalFileName;
                     return;
                 }
                 //try to open the file
@@ -157,7 +157,7 @@ namespace TeslaMap8._1
                             // Each failure path restores the earlier file name so that a later
                             // Save writes to the previously used file rather than to the one that
                             // failed to load.
-                            strFileName = strOrigionalFileName;
+                            strFileName = strOriginalFileName;
                             return;
                         }
                         try //check the version of the file
@@ -169,7 +169,7 @@ namespace TeslaMap8._1
                             {
                                 MessageBox.Show("Sorry, I could not open the file: " + strFileName + "\r\nVersion incompatibility.", "Open Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 Variables.strMessageLog += "\r\ncould not open the .xml file. Version incompatibility.";
-                                strFileName = strOrigionalFileName;
+                                strFileName = strOriginalFileName;
                                 return;
                             }
                         }
@@ -177,7 +177,7 @@ namespace TeslaMap8._1
                         {
                             MessageBox.Show("Sorry, I could not open the file: " + strFileName + "\r\nIncorrect file format.\r\n" + p.Message, "Open Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             Variables.strMessageLog += "\r\ncould not open the .xml file. Error: " + p;
-                            strFileName = strOrigionalFileName;
+                            strFileName = strOriginalFileName;
                             return;
                         }
                         foreach (string tag in new[] { "MetricStandard", "NstInputVoltage", "NstInputFrequency", "NstOutputVoltage", "NstOutputCurrent", "PrimaryCapacitance", "PrimaryCoilWireDiameter", "PrimaryCoilWireSpacing", "PrimaryCoilHoleDiameter", "PrimaryCoilInclineAngle", "SecondaryWireAwg", "SecondaryCoilWindingHeight", "SecondaryCoilFormDiameter", "ToroidRingDiameter1", "ToroidTotalDiameter1", "ToroidRingDiameter2", "ToroidTotalDiameter2", "SphereDiameter", "MMCCapacitance", "MMCVoltage" })
@@ -267,7 +267,7 @@ namespace TeslaMap8._1
                 {
                     MessageBox.Show("Sorry, I could not open the file: " + strFileName + "\r\nIncorrect file format.\r\n" + ex.Message, "Open Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Variables.strMessageLog += "\r\ncould not open the .xml file. Error: " + ex;
-                    strFileName = strOrigionalFileName;
+                    strFileName = strOriginalFileName;
                     return;
                 }
             }
@@ -290,7 +290,7 @@ namespace TeslaMap8._1
                     //back up the file name in case the user cancels
                     if (!string.IsNullOrWhiteSpace(strFileName))
                     {
-                        strOrigionalFileName = strFileName;
+                        strOriginalFileName = strFileName;
                     }
                     strFileName = saveAsFileDialog1.FileName;
                     // A name ending in ".XML" or another extension is rejected here; on rejection
@@ -300,7 +300,7 @@ namespace TeslaMap8._1
                     {
                         MessageBox.Show("Sorry, the file must be in .xml format. The file was not saved.", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         Variables.strMessageLog += "\r\ncould not save the .xml file. Incorrect file format.";
-                        strFileName = strOrigionalFileName;
+                        strFileName = strOriginalFileName;
                         if (string.IsNullOrWhiteSpace(strFileName)) //if filename is empty, it is the first time the file has been saved
                         {
                             saveToolStripMenuItem1.Enabled = false;
@@ -447,7 +447,7 @@ namespace TeslaMap8._1
                 saveToolStripMenuItem1.Enabled= false;
                 MessageBox.Show("Sorry, I could not save the file: " + strFileName + "\r\n" + ex.Message, "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Variables.strMessageLog += "\r\ncould not save the file. Error: " + ex;
-                strFileName = strOrigionalFileName;
+                strFileName = strOriginalFileName;
                 return;
             }
         }//end of save

@@ -13,7 +13,7 @@ namespace TeslaMap8._1
         /// compared before anything is assigned to them.
         /// </summary>
         string strFileName = string.Empty;
-        string strOrigionalFileName = string.Empty;
+        string strOriginalFileName = string.Empty;
         string strPrimaryInductanceAtTap = string.Empty;
         string strPrimaryDiameterAtTap = string.Empty;
         string strPrimaryHeightAtTap = string.Empty;
@@ -41,8 +41,8 @@ namespace TeslaMap8._1
             Variables.strMessageLog += "\r\nVersion 8.0 - Evaluation.";
             // OperatingSystem's string form carries both the platform and the version number. It
             // is appended to the log as it stands.
-            OperatingSystem strOS = Environment.OSVersion;  //find out what OS we are running on.
-            Variables.strMessageLog += "\r\nDetected OS: " + strOS;
+            OperatingSystem osVersion = Environment.OSVersion;  //find out what OS we are running on.
+            Variables.strMessageLog += "\r\nDetected OS: " + osVersion;
             // The sections are collapsed and the tooltips attached before the tables are built, so
             // none of the dynamically created labels receive tooltips from this call.
             CollapseAll();
@@ -144,7 +144,7 @@ namespace TeslaMap8._1
         {
             // Column widths in pixels. The voltage and all capacitance columns share the 60 pixel
             // width.
-            int intMMCCapLabelWidthToroids = 60;
+            int intMMCCapLabelWidthCapacitance = 60;
             int intMMCCapLabelWidthSeries = 40;
 
             // A row index that has already been populated gets a new Label stored over the old
@@ -179,7 +179,7 @@ namespace TeslaMap8._1
                 // columns.
                 mmcVoltage[i].Location = new System.Drawing.Point(intMMCCapLabelWidthSeries, i * 20);
                 mmcVoltage[i].Height = 20;
-                mmcVoltage[i].Width = intMMCCapLabelWidthToroids;
+                mmcVoltage[i].Width = intMMCCapLabelWidthCapacitance;
                 mmcVoltage[i].BorderStyle = BorderStyle.FixedSingle;
                 mmcVoltage[i].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 panelMMC.Controls.Add(mmcVoltage[i]);
@@ -194,90 +194,90 @@ namespace TeslaMap8._1
                 // column. Column 1 is at 100, column 2 at 160, and column 10 at 640, so the table
                 // ends at 700 pixels. Changing either width constant shifts every column, because
                 // all positions derive from these two values.
-                mmcCapacitance1[i].Location = new System.Drawing.Point(intMMCCapLabelWidthToroids + intMMCCapLabelWidthSeries, i * 20);
+                mmcCapacitance1[i].Location = new System.Drawing.Point(intMMCCapLabelWidthCapacitance + intMMCCapLabelWidthSeries, i * 20);
                 mmcCapacitance1[i].Height = 20;
-                mmcCapacitance1[i].Width = intMMCCapLabelWidthToroids;
+                mmcCapacitance1[i].Width = intMMCCapLabelWidthCapacitance;
                 mmcCapacitance1[i].BorderStyle = BorderStyle.FixedSingle;
                 mmcCapacitance1[i].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 panelMMC.Controls.Add(mmcCapacitance1[i]);
 
                 mmcCapacitance2[i] = new Label();
                 mmcCapacitance2[i].Name = "lblmmcCapacitance2_" + i;
-                mmcCapacitance2[i].Location = new System.Drawing.Point(intMMCCapLabelWidthToroids * 2 + intMMCCapLabelWidthSeries, i * 20);
+                mmcCapacitance2[i].Location = new System.Drawing.Point(intMMCCapLabelWidthCapacitance * 2 + intMMCCapLabelWidthSeries, i * 20);
                 mmcCapacitance2[i].Height = 20;
-                mmcCapacitance2[i].Width = intMMCCapLabelWidthToroids;
+                mmcCapacitance2[i].Width = intMMCCapLabelWidthCapacitance;
                 mmcCapacitance2[i].BorderStyle = BorderStyle.FixedSingle;
                 mmcCapacitance2[i].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 panelMMC.Controls.Add(mmcCapacitance2[i]);
 
                 mmcCapacitance3[i] = new Label();
                 mmcCapacitance3[i].Name = "lblmmcCapacitance3_" + i;
-                mmcCapacitance3[i].Location = new System.Drawing.Point(intMMCCapLabelWidthToroids * 3 + intMMCCapLabelWidthSeries, i * 20);
+                mmcCapacitance3[i].Location = new System.Drawing.Point(intMMCCapLabelWidthCapacitance * 3 + intMMCCapLabelWidthSeries, i * 20);
                 mmcCapacitance3[i].Height = 20;
-                mmcCapacitance3[i].Width = intMMCCapLabelWidthToroids;
+                mmcCapacitance3[i].Width = intMMCCapLabelWidthCapacitance;
                 mmcCapacitance3[i].BorderStyle = BorderStyle.FixedSingle;
                 mmcCapacitance3[i].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 panelMMC.Controls.Add(mmcCapacitance3[i]);
 
                 mmcCapacitance4[i] = new Label();
                 mmcCapacitance4[i].Name = "lblmmcCapacitance4_" + i;
-                mmcCapacitance4[i].Location = new System.Drawing.Point(intMMCCapLabelWidthToroids * 4 + intMMCCapLabelWidthSeries, i * 20);
+                mmcCapacitance4[i].Location = new System.Drawing.Point(intMMCCapLabelWidthCapacitance * 4 + intMMCCapLabelWidthSeries, i * 20);
                 mmcCapacitance4[i].Height = 20;
-                mmcCapacitance4[i].Width = intMMCCapLabelWidthToroids;
+                mmcCapacitance4[i].Width = intMMCCapLabelWidthCapacitance;
                 mmcCapacitance4[i].BorderStyle = BorderStyle.FixedSingle;
                 mmcCapacitance4[i].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 panelMMC.Controls.Add(mmcCapacitance4[i]);
 
                 mmcCapacitance5[i] = new Label();
                 mmcCapacitance5[i].Name = "lblmmcCapacitance5_" + i;
-                mmcCapacitance5[i].Location = new System.Drawing.Point(intMMCCapLabelWidthToroids * 5 + intMMCCapLabelWidthSeries, i * 20);
+                mmcCapacitance5[i].Location = new System.Drawing.Point(intMMCCapLabelWidthCapacitance * 5 + intMMCCapLabelWidthSeries, i * 20);
                 mmcCapacitance5[i].Height = 20;
-                mmcCapacitance5[i].Width = intMMCCapLabelWidthToroids;
+                mmcCapacitance5[i].Width = intMMCCapLabelWidthCapacitance;
                 mmcCapacitance5[i].BorderStyle = BorderStyle.FixedSingle;
                 mmcCapacitance5[i].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 panelMMC.Controls.Add(mmcCapacitance5[i]);
 
                 mmcCapacitance6[i] = new Label();
                 mmcCapacitance6[i].Name = "lblmmcCapacitance6_" + i;
-                mmcCapacitance6[i].Location = new System.Drawing.Point(intMMCCapLabelWidthToroids * 6 + intMMCCapLabelWidthSeries, i * 20);
+                mmcCapacitance6[i].Location = new System.Drawing.Point(intMMCCapLabelWidthCapacitance * 6 + intMMCCapLabelWidthSeries, i * 20);
                 mmcCapacitance6[i].Height = 20;
-                mmcCapacitance6[i].Width = intMMCCapLabelWidthToroids;
+                mmcCapacitance6[i].Width = intMMCCapLabelWidthCapacitance;
                 mmcCapacitance6[i].BorderStyle = BorderStyle.FixedSingle;
                 mmcCapacitance6[i].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 panelMMC.Controls.Add(mmcCapacitance6[i]);
 
                 mmcCapacitance7[i] = new Label();
                 mmcCapacitance7[i].Name = "lblmmcCapacitance7_" + i;
-                mmcCapacitance7[i].Location = new System.Drawing.Point(intMMCCapLabelWidthToroids * 7 + intMMCCapLabelWidthSeries, i * 20);
+                mmcCapacitance7[i].Location = new System.Drawing.Point(intMMCCapLabelWidthCapacitance * 7 + intMMCCapLabelWidthSeries, i * 20);
                 mmcCapacitance7[i].Height = 20;
-                mmcCapacitance7[i].Width = intMMCCapLabelWidthToroids;
+                mmcCapacitance7[i].Width = intMMCCapLabelWidthCapacitance;
                 mmcCapacitance7[i].BorderStyle = BorderStyle.FixedSingle;
                 mmcCapacitance7[i].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 panelMMC.Controls.Add(mmcCapacitance7[i]);
 
                 mmcCapacitance8[i] = new Label();
                 mmcCapacitance8[i].Name = "lblmmcCapacitance8_" + i;
-                mmcCapacitance8[i].Location = new System.Drawing.Point(intMMCCapLabelWidthToroids * 8 + intMMCCapLabelWidthSeries, i * 20);
+                mmcCapacitance8[i].Location = new System.Drawing.Point(intMMCCapLabelWidthCapacitance * 8 + intMMCCapLabelWidthSeries, i * 20);
                 mmcCapacitance8[i].Height = 20;
-                mmcCapacitance8[i].Width = intMMCCapLabelWidthToroids;
+                mmcCapacitance8[i].Width = intMMCCapLabelWidthCapacitance;
                 mmcCapacitance8[i].BorderStyle = BorderStyle.FixedSingle;
                 mmcCapacitance8[i].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 panelMMC.Controls.Add(mmcCapacitance8[i]);
 
                 mmcCapacitance9[i] = new Label();
                 mmcCapacitance9[i].Name = "lblmmcCapacitance9_" + i;
-                mmcCapacitance9[i].Location = new System.Drawing.Point(intMMCCapLabelWidthToroids * 9 + intMMCCapLabelWidthSeries, i * 20);
+                mmcCapacitance9[i].Location = new System.Drawing.Point(intMMCCapLabelWidthCapacitance * 9 + intMMCCapLabelWidthSeries, i * 20);
                 mmcCapacitance9[i].Height = 20;
-                mmcCapacitance9[i].Width = intMMCCapLabelWidthToroids;
+                mmcCapacitance9[i].Width = intMMCCapLabelWidthCapacitance;
                 mmcCapacitance9[i].BorderStyle = BorderStyle.FixedSingle;
                 mmcCapacitance9[i].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 panelMMC.Controls.Add(mmcCapacitance9[i]);
 
                 mmcCapacitance10[i] = new Label();
                 mmcCapacitance10[i].Name = "lblmmcCapacitance10_" + i;
-                mmcCapacitance10[i].Location = new System.Drawing.Point(intMMCCapLabelWidthToroids * 10 + intMMCCapLabelWidthSeries, i * 20);
+                mmcCapacitance10[i].Location = new System.Drawing.Point(intMMCCapLabelWidthCapacitance * 10 + intMMCCapLabelWidthSeries, i * 20);
                 mmcCapacitance10[i].Height = 20;
-                mmcCapacitance10[i].Width = intMMCCapLabelWidthToroids;
+                mmcCapacitance10[i].Width = intMMCCapLabelWidthCapacitance;
                 mmcCapacitance10[i].BorderStyle = BorderStyle.FixedSingle;
                 mmcCapacitance10[i].TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
                 panelMMC.Controls.Add(mmcCapacitance10[i]);
