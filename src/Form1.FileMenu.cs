@@ -527,17 +527,17 @@ namespace TeslaMap8._1
             // Numeric fields are formatted with "N1", one decimal place with group
             // separators for the current culture; for example 1234.56 becomes
             // "1,234.6" in an English culture.
-            sw.WriteLine("NST VA: " + FormatExportOutput((dblNSTVA.ToString("N1")), string.Empty));
-            sw.WriteLine("NST Impedance: " + FormatExportOutput((dblNSTImpedance).ToString("N1"), " Ohms"));
+            sw.WriteLine("NST VA: " + FormatExportOutput(dblNSTVA.ToString("N1"), string.Empty));
+            sw.WriteLine("NST Impedance: " + FormatExportOutput(dblNSTImpedance.ToString("N1"), " Ohms"));
             sw.WriteLine("NST PFC Capacitance: " + lblNstPfcCap.Text);
             sw.WriteLine("");
             sw.WriteLine("----- Primary Capacitor / MMC Parameters -----");                        
-            sw.WriteLine("Optimum Resonate Sized Cap (with static spark gap): " + FormatExportOutput((dblOptimumResonateCapacitance).ToString("N1"), " nF"));
+            sw.WriteLine("Optimum Resonate Sized Cap (with static spark gap): " + FormatExportOutput(dblOptimumResonateCapacitance.ToString("N1"), " nF"));
             sw.WriteLine("Optimum LTR Sized Cap (with static spark gap): " + lblOptimumLTRStaticCapacitance.Text);
             sw.WriteLine("Optimum LTR Sized Cap (with sync rotary spark gap): " + lblOptimumLTRSyncCapacitance.Text);
-            sw.WriteLine("Optimum Resonate Size Cap Joules: " + FormatExportOutput((dblOptimumResonateCapJoules.ToString("N1")), string.Empty));
+            sw.WriteLine("Optimum Resonate Size Cap Joules: " + FormatExportOutput(dblOptimumResonateCapJoules.ToString("N1"), string.Empty));
             sw.WriteLine("Optimum LTR Cap Joules (with static gap): " + FormatExportOutput(dblOptimumStaticCapJoules.ToString("N1"), string.Empty));
-            sw.WriteLine("Optimum LTR Cap Joules (with sync rotary gap): " + FormatExportOutput((dblOptimumSyncJoules).ToString("N1"), string.Empty));
+            sw.WriteLine("Optimum LTR Cap Joules (with sync rotary gap): " + FormatExportOutput(dblOptimumSyncJoules.ToString("N1"), string.Empty));
             sw.WriteLine("Primary Capacitance: " + FormatExportOutput(txtPrimaryCapacitance.Text, " nF"));
             sw.WriteLine("MMC Capacitor Capacitance (individual cap): " + FormatExportOutput(txtMMCCapacitance.Text, " uF"));
             sw.WriteLine("MMC Capacitor Voltage (individual cap): " + FormatExportOutput(txtMMCVoltage.Text, " kV"));
